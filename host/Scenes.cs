@@ -17,8 +17,9 @@ namespace PixkelsHost
 		// the level buttons of the world map: StarsManager counts the stars of 85 levels
 		public const int MapLevels = 85;
 		const int DefaultArrayLength = 3;
-		// what a scene keeps hidden until the game shows it: pop-up panels, stars, unlocked levels, rewards
-		static readonly Regex hidden = new Regex(@"^(?!.*(locked|buy)panel)\w*(panels?|star|unlocked|win)(\[\d+\])?$", RegexOptions.IgnoreCase);
+		// what a scene keeps hidden until the game shows it: pop-up panels, stars, unlocked levels, rewards,
+		// the chosen items of a level
+		static readonly Regex hidden = new Regex(@"^(?!.*(locked|buy)panel)\w*(panels?|star|unlocked|win|ingame|selectimage)(\[\d+\])?$", RegexOptions.IgnoreCase);
 		static readonly List<MonoBehaviour> built = new List<MonoBehaviour>();
 
 		public static void Build(string name)
@@ -58,6 +59,7 @@ namespace PixkelsHost
 			scenery.speed = 5f;
 			scenery.stop = -3f;
 			Add("MapParticles", typeof(ParticleSystem), typeof(ParticaleAnimator));
+			Add<ItemSelectIngame>("ItemSelectIngame");
 		}
 
 		static GameObject Add(string name, params Type[] components)
