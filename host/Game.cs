@@ -69,7 +69,7 @@ namespace PixkelsHost
 				switch (verb)
 				{
 					case "click": Click(words[1], words.Length > 2 ? string.Join(" ", words.Skip(2)) : null); break;
-					case "key": Engine.Press((KeyCode)Enum.Parse(typeof(KeyCode), words[1], true), words.Length > 2 ? Number(words[2]) : 0f); break;
+					case "key": Key((KeyCode)Enum.Parse(typeof(KeyCode), words[1], true), words.Length > 2 ? Number(words[2]) : 0f); break;
 					case "touch": Engine.Tap(words.Length > 2 ? new Vector3(Number(words[1]), Number(words[2]), 0f) : Input.mousePosition); break;
 					case "tilt": Engine.Tilt(Number(words[1])); break;
 					case "contact": Contact(words[1], false); break;
@@ -88,6 +88,13 @@ namespace PixkelsHost
 				return;
 			}
 			Frame();
+		}
+
+		// holds the key down for the seconds; the frame after this command sees it let go
+		void Key(KeyCode key, float seconds)
+		{
+			Engine.Press(key, seconds);
+			do Frame(); while (Input.GetKey(key) && !Quit);
 		}
 
 		// a UI button: calls that public method of the scene's component, with a string, number, bool or object

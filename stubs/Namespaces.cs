@@ -3,3 +3,4 @@
 namespace UnityEngine.SceneManagement { }
 namespace DarkTonic.MasterAudio { }
 namespace UnityStandardAssets.CrossPlatformInput { }
+namespace pseudoSinCos { }

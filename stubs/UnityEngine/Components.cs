@@ -165,6 +165,8 @@ namespace UnityEngine.UI
 	{
 		string shown = "";
 
+		public int fontSize = 14;
+
 		public string text
 		{
 			get { return shown; }
@@ -176,7 +178,20 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public sealed class Button : Behaviour { }
+	public sealed class Button : Behaviour
+	{
+		bool canPress = true;
+
+		public bool interactable
+		{
+			get { return canPress; }
+			set
+			{
+				if (value != canPress) Engine.Report("button " + name + (value ? " on" : " off"));
+				canPress = value;
+			}
+		}
+	}
 
 	public sealed class Slider : Behaviour
 	{

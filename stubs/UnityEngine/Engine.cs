@@ -227,7 +227,7 @@ namespace UnityEngine
 				if (pair.Key is Component) CopyFields((Component)pair.Key, (Component)pair.Value, map);
 			if (position.HasValue) copy.transform.position = position.Value;
 			if (rotation.HasValue) copy.transform.rotation = rotation.Value;
-			Report("spawned " + copy.name + " at " + copy.transform.position);
+			Report("spawned " + copy.name + (position.HasValue ? " at " + copy.transform.position : ""));
 			AwakeNew();
 			return map[original];
 		}

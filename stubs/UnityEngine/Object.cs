@@ -49,6 +49,8 @@ namespace UnityEngine
 
 		public static Object Instantiate(Object original) { return Engine.Instantiate(original, null, null); }
 
+		public static T Instantiate<T>(T original) where T : Object { return (T)Engine.Instantiate(original, null, null); }
+
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
 			return Engine.Instantiate(original, position, rotation);

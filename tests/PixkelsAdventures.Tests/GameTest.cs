@@ -31,7 +31,34 @@ namespace PixkelsAdventures.Tests
 			return Output.Skip(from).ToList();
 		}
 
+		// a saved game changed as given, started again
+		protected void StartSaved(Action<GameManager> change, SystemLanguage language = SystemLanguage.English)
+		{
+			Start(language);
+			change(GameManager.Manager);
+			Run("click GameManager.Save");
+			Start(language);
+		}
+
+		// goes from the map into the level, as the level panel's play button does
+		protected void LoadLevel(int level)
+		{
+			Run("click GameStatesControl.StartSequencerLoadLevelName Level" + level, "wait 3");
+			Assert.Equal("Level" + level, Application.loadedLevelName);
+		}
+
+		// the objectives panel's play button: time on, the ship and the ball, the power-ups
+		protected void Play()
+		{
+			Run("click GamePlayStatus.SetTimetrue", "click GamePlayStatus.SpawnPlayerandBall", "click PowerUpManager.Startcouroutines");
+		}
+
+		// the wall clock in minutes, as LifeRefillTimer counts it
+		protected static double NowMinutes { get { return (DateTime.UtcNow - DateTime.UnixEpoch).TotalMinutes; } }
+
 		protected static GameObject Named(string name) { return Engine.Named(name); }
+
+		protected static bool Shown(string name) { return Named(name).activeSelf; }
 
 		public virtual void Dispose()
 		{

@@ -1,8 +1,9 @@
+using UnityEngine;
 using Xunit;
 
 namespace PixkelsAdventures.Tests
 {
-	public class LanguageTests
+	public class LanguageTests : GameTest
 	{
 		[Theory]
 		[InlineData(Language.English, "Loading...", "Next life in ")]
@@ -13,6 +14,19 @@ namespace PixkelsAdventures.Tests
 			LanguageManager.LoadLanguageFile(language);
 			Assert.Equal(loading, LanguageManager.GetText("Loading"));
 			Assert.Equal(lifeRefill, LanguageManager.GetText("WorldMapScreenLifeRefillText"));
+		}
+
+		[Theory]
+		[InlineData(SystemLanguage.Spanish, "Cargando...", "¡Encuentra la salida!")]
+		[InlineData(SystemLanguage.Italian, "Caricamento...", "Trova l'uscita!")]
+		[InlineData(SystemLanguage.English, "Loading...", "Find the exit!")]
+		[InlineData(SystemLanguage.French, "Loading...", "Find the exit!")]
+		public void TheMapAndLevelTextsAreInTheSystemLanguageOrElseInEnglish(SystemLanguage language, string loading, string findExit)
+		{
+			Start(language);
+			Assert.Contains("text Loading: " + loading, Run("wait 6.1"));
+			LoadLevel(2);
+			Assert.Contains("text IngameObjetiveFindExit: " + findExit, Output);
 		}
 	}
 }

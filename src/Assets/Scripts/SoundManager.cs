@@ -236,7 +236,7 @@ public class SoundManager : MonoBehaviour
             Destroy(Fxmusicplay, audioclipfx.length);
         }
     }
-    public void PlayFxOneShot(AudioClip audioclipfx, float volume, float pitch, bool loop)
+    public void PlayFxOneShot(AudioClip audioclipfx, float volume, float pitch, bool loop = false)
     {
         if (audioclipfx != null && Fx != null)
         {
