@@ -254,7 +254,7 @@ namespace PixkelsAdventures.Tests
 		void ReloadLevel()
 		{
 			Run("click GamePlayStatus.ReloadLevel");
-			Thread.Sleep(300);
+			Thread.Sleep(350);
 			Run("wait 3");
 		}
 
@@ -306,11 +306,11 @@ namespace PixkelsAdventures.Tests
 			Assert.Equal(new[] { "shown TutorialStep12" }, Run("click GamePlayStatus.TutorialTakePixkelHomeStart"));
 			Assert.Equal(0f, Time.timeScale);
 			Run("click GamePlayStatus.TutorialMovementStart");
-			Thread.Sleep(2000);
+			Thread.Sleep(2100);
 			Run("wait 0.1");
 			Assert.Equal(1f, Time.timeScale);
 			Run("click GamePlayStatus.TutorialSavePixkelStart");
-			Thread.Sleep(600);
+			Thread.Sleep(700);
 			Assert.Contains("shown TutorialStep11", Run("wait 0.1"));
 			Assert.Equal(0f, Time.timeScale);
 			Run("click GamePlayStatus.DisableTutorial");

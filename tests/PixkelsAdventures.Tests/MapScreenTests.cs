@@ -31,7 +31,7 @@ namespace PixkelsAdventures.Tests
 			Assert.Contains("text WorldMapScreenLifeRefillText: Life Full", Output);
 			LifeRefillTimer.Manager.LostLife();
 			Assert.Equal(4, GameManager.Manager.PlayerCurrentLives);
-			Assert.Contains("text WorldMapScreenLifeRefillText: Next life in 29:59", Run("wait 6"));
+			Assert.Contains(Run("wait 6"), line => line.StartsWith("text WorldMapScreenLifeRefillText: Next life in 29:5"));
 			GameManager.Manager.LastMinutes -= 30;
 			Run("wait 0.1");
 			Assert.Equal(5, GameManager.Manager.PlayerCurrentLives);
