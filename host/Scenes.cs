@@ -53,7 +53,7 @@ namespace PixkelsHost
 
 		static void Map()
 		{
-			Camera();
+			MainCamera();
 			Add("GameManager", typeof(GameManager));
 			Sound();
 
@@ -97,7 +97,7 @@ namespace PixkelsHost
 
 		static void Level(int number, LevelSettings settings)
 		{
-			Camera();
+			MainCamera();
 			Sound();
 			GamePlayStatus level = Add<GamePlayStatus>("GamePlayStatus");
 			typeof(GamePlayStatus).GetField(settings.Mode).SetValue(level, true);
@@ -125,7 +125,7 @@ namespace PixkelsHost
 			Add("OptionsPanel", typeof(Animator));
 		}
 
-		static void Camera()
+		static void MainCamera()
 		{
 			GameObject camera = Add("Main Camera", typeof(Camera), typeof(cameraui));
 			camera.tag = "MainCamera";
@@ -193,23 +193,15 @@ namespace PixkelsHost
 			return (T)steps;
 		}
 
-		static GameObject Add(string name, params Type[] components)
-		{
-			GameObject go = new GameObject(name);
-			foreach (Type type in components)
-			{
-				Component c = go.AddComponent(type);
-				if (c is MonoBehaviour && !(c is Camera)) built.Add((MonoBehaviour)c);
-			}
-			return go;
-		}
+		static GameObject Add(string name, params Type[] components) { return With(new GameObject(name), components); }
 
 		static T Add<T>(string name) where T : MonoBehaviour { return Add(name, typeof(T)).GetComponent<T>(); }
 
 		// a prefab: an asset the scripts instantiate
-		static GameObject Prefab(string name, params Type[] components)
+		static GameObject Prefab(string name, params Type[] components) { return With(Engine.Asset(name), components); }
+
+		static GameObject With(GameObject go, Type[] components)
 		{
-			GameObject go = Engine.Asset(name);
 			foreach (Type type in components)
 			{
 				Component c = go.AddComponent(type);

@@ -123,7 +123,6 @@ namespace UnityEngine
 		{
 			held.Clear();
 			EndFrame();
-			up.Clear();
 			acceleration = Vector3.zero;
 			mousePosition = new Vector3(Camera.screenWidth / 2, Camera.screenHeight / 2, 0);
 		}
