@@ -60,7 +60,9 @@ namespace PixkelsHost
 			StarsManager stars = Add<StarsManager>("StarsManager");
 			Arrays(stars, MapLevels);
 			for (int i = 0; i < MapLevels; i++) stars.LevelUnlocked[i].transform.localPosition = new Vector3(2f * i, i % 2, 0f);
+			// the marker moves among the level buttons and is kept with them
 			MoveInMapToNextLevel marker = Add<MoveInMapToNextLevel>("MapMarker");
+			marker.transform.parent = stars.transform;
 			marker.moveSpeed = 4f;
 			marker.next = stars.LevelUnlocked;
 			stars.MapCurrentPosition = marker.gameObject;

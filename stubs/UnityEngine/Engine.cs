@@ -311,13 +311,14 @@ namespace UnityEngine
 
 		static void DestroyNow(Object obj)
 		{
+			if (obj.destroyed) return;
 			GameObject go = obj as GameObject;
 			if (go != null)
 			{
 				foreach (Transform child in go.transform.children.ToArray()) DestroyNow(child.gameObject);
+				if (go.transform.parent != null) go.transform.parent.children.Remove(go.transform);
 				foreach (Component c in go.components) Forget(c);
 				go.destroyed = true;
-				if (go.transform.parent != null) go.transform.parent.children.Remove(go.transform);
 				objects.Remove(go);
 			}
 			else if (obj is Component)

@@ -14,8 +14,8 @@ namespace UnityEngine
 
 		public string name
 		{
-			get { return this is Component ? ((Component)this).gameObject.objectName : objectName; }
-			set { if (this is Component) ((Component)this).gameObject.objectName = value; else objectName = value; }
+			get { return this is Component ? ((Component)this).owner.objectName : objectName; }
+			set { if (this is Component) ((Component)this).owner.objectName = value; else objectName = value; }
 		}
 
 		// a destroyed object equals null and is false, as in Unity
@@ -30,6 +30,12 @@ namespace UnityEngine
 		public static implicit operator bool(Object o) { return !IsNull(o); }
 
 		static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
+
+		// as in Unity, a script that uses a destroyed object gets an exception
+		internal void Alive()
+		{
+			if (destroyed) throw new MissingReferenceException("The object of type '" + GetType().Name + "' has been destroyed but you are still trying to access it.");
+		}
 
 		public override bool Equals(object other) { return other is Object ? this == (Object)other : other == null && destroyed; }
 
@@ -83,7 +89,7 @@ namespace UnityEngine
 			Engine.objects.Add(this);
 		}
 
-		public Transform transform { get { return (Transform)components[0]; } }
+		public Transform transform { get { Alive(); return (Transform)components[0]; } }
 
 		public string tag { get { return objectTag; } set { objectTag = value; } }
 
@@ -95,6 +101,7 @@ namespace UnityEngine
 
 		public void SetActive(bool value)
 		{
+			Alive();
 			if (active == value) return;
 			active = value;
 			if (!isAsset) Engine.Report((value ? "shown " : "hidden ") + name);
@@ -120,7 +127,7 @@ namespace UnityEngine
 			if (c is MonoBehaviour) Engine.behaviours.Add((MonoBehaviour)c);
 		}
 
-		public T GetComponent<T>() { return components.OfType<T>().FirstOrDefault(); }
+		public T GetComponent<T>() { Alive(); return components.OfType<T>().FirstOrDefault(); }
 
 		public Component GetComponent(Type type) { return components.FirstOrDefault(type.IsInstanceOfType); }
 
@@ -158,15 +165,15 @@ namespace UnityEngine
 	{
 		internal GameObject owner;
 
-		public GameObject gameObject { get { return owner; } }
+		public GameObject gameObject { get { Alive(); return owner; } }
 
-		public Transform transform { get { return owner.transform; } }
+		public Transform transform { get { Alive(); return owner.transform; } }
 
 		public string tag { get { return owner.tag; } set { owner.tag = value; } }
 
 		public bool CompareTag(string tag) { return owner.CompareTag(tag); }
 
-		public T GetComponent<T>() { return owner.GetComponent<T>(); }
+		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 
 		public T[] GetComponentsInChildren<T>() { return owner.GetComponentsInChildren<T>(); }
 	}
@@ -225,5 +232,10 @@ namespace UnityEngine
 		public void Rotate(Vector3 axis, float angle) { euler += axis.normalized * angle; }
 
 		public void Rotate(float xAngle, float yAngle, float zAngle) { euler += new Vector3(xAngle, yAngle, zAngle); }
+	}
+
+	public sealed class MissingReferenceException : Exception
+	{
+		public MissingReferenceException(string message) : base(message) { }
 	}
 }

@@ -111,6 +111,10 @@ namespace PixkelsAdventures.Tests
 			Run("click StarsManager.Totalstarstlevelpanel");
 			Assert.True(Named("Leveltreestarlevelpanel[0]").activeSelf);
 			Assert.False(Named("Leveltwostarlevelpanel[1]").activeSelf);
+			LoadLevel(4);
+			Play();
+			Run("touch", "wait 0.1", "contact Exit", "wait 0.1", "click GamePlayStatus.LoadMapState LoadMapScreen", "wait 3");
+			Assert.Equal(Named("LevelUnlocked[3]").transform.position, Named("MapMarker").transform.position);
 		}
 
 		[Fact]
