@@ -15,8 +15,10 @@ namespace UnityEngine.Advertisements
 	{
 		// what the next ads answer: Finished, unless a test makes the player skip them
 		public static ShowResult answer = ShowResult.Finished;
+		// whether a video is ready: always, unless a test says none is
+		public static bool ready = true;
 
-		public static bool IsReady(string placementId) { return true; }
+		public static bool IsReady(string placementId) { return ready; }
 
 		public static void Show(string placementId, ShowOptions options)
 		{

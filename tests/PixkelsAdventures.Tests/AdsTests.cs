@@ -71,6 +71,28 @@ namespace PixkelsAdventures.Tests
 		}
 
 		[Fact]
+		public void WithNoVideoReadyTheMapAndLevelButtonsShowTheirScreensPanelAndGiveNothing()
+		{
+			Start();
+			Advertisement.ready = false;
+			try
+			{
+				Assert.DoesNotContain(Run("click GuiManager.showads"), line => line.StartsWith("ad "));
+				Assert.True(GuiManager.Manager.NoMorevideos.activeSelf);
+				LoadLevel(2);
+				Play();
+				Assert.DoesNotContain(Run("click GamePlayStatus.showadsingameballs"), line => line.StartsWith("ad "));
+				Assert.True(GamePlayStatus.Manager.NoMorevideos.activeSelf);
+			}
+			finally
+			{
+				Advertisement.ready = true;
+			}
+			Assert.Equal(new[] { 0, 3 }, new[] { GameManager.Manager.Totalcoins, GamePlayStatus.Manager.PlayerInitBalls });
+			Assert.Equal(1f, Time.timeScale);
+		}
+
+		[Fact]
 		public void ASkippedAdGivesNothing()
 		{
 			Start();

@@ -38,35 +38,33 @@ public class LifeRefillTimer : MonoBehaviour
 
     private void Update()
     {
-        GameManager game = GameManager.Manager;
-        if (game.PlayerCurrentLives >= game.PlayerMaxCurrentLives)
+        if (GameManager.Manager.PlayerCurrentLives >= GameManager.Manager.PlayerMaxCurrentLives)
         {
-            game.Timeleft = 0;
+            GameManager.Manager.Timeleft = 0;
             return;
         }
-        double waited = (Now() - game.LastMinutes) * 60;
+        double waited = (Now() - GameManager.Manager.LastMinutes) * 60;
         if (waited >= RefillSeconds)
         {
             int lives = (int)(waited / RefillSeconds);
-            game.PlayerCurrentLives = Math.Min(game.PlayerCurrentLives + lives, game.PlayerMaxCurrentLives);
-            game.LastMinutes += lives * RefillSeconds / 60;
+            GameManager.Manager.PlayerCurrentLives = Math.Min(GameManager.Manager.PlayerCurrentLives + lives, GameManager.Manager.PlayerMaxCurrentLives);
+            GameManager.Manager.LastMinutes += lives * RefillSeconds / 60;
             waited -= lives * RefillSeconds;
-            game.Save();
+            GameManager.Manager.Save();
         }
-        game.Timeleft = game.PlayerCurrentLives < game.PlayerMaxCurrentLives ? RefillSeconds - waited : 0;
+        GameManager.Manager.Timeleft = GameManager.Manager.PlayerCurrentLives < GameManager.Manager.PlayerMaxCurrentLives ? RefillSeconds - waited : 0;
     }
 
     // a failed level costs a life; the refill clock starts when the lives were full
     public void LostLife()
     {
-        GameManager game = GameManager.Manager;
-        if (game.PlayerCurrentLives >= game.PlayerMaxCurrentLives)
+        if (GameManager.Manager.PlayerCurrentLives >= GameManager.Manager.PlayerMaxCurrentLives)
         {
-            game.LastMinutes = Now();
+            GameManager.Manager.LastMinutes = Now();
         }
-        if (game.PlayerCurrentLives > 0)
+        if (GameManager.Manager.PlayerCurrentLives > 0)
         {
-            game.PlayerCurrentLives -= 1;
+            GameManager.Manager.PlayerCurrentLives -= 1;
         }
     }
 
