@@ -34,9 +34,9 @@ namespace PixkelsHost
 		public const int MapLevels = 85;
 		const int DefaultArrayLength = 3;
 		// what a scene keeps hidden until the game shows it: pop-up panels, stars, unlocked levels, rewards, the chosen
-		// items of a level and the slot buttons of those not owned, bought upgrades, the ball's dresses, the ship's skins and upgrade parts, tutorial steps
-		static readonly Regex hidden = new Regex(@"^(?!.*(locked|buy)panel)(nomore\w*|star\w*|tutorialstep\w*|slot\d(?!select)\w*button|\w*(panels?|star|unlocked|win|ingame"
-			+ @"|selectimage|imageon|dress|pixkelactive|speedupgrade(one|two|tree)|levelcomplete|levelfailedgui|objectivos|treasurefounded))(\[\d+\])?$", RegexOptions.IgnoreCase);
+		// items of a level, bought upgrades, the ball's dresses, the ship's upgrade parts, tutorial steps
+		static readonly Regex hidden = new Regex(@"^(?!.*(locked|buy)panel)(nomore\w*|star\w*|tutorialstep\w*|\w*(panels?|star|unlocked|win|ingame"
+			+ @"|selectimage|imageon|dress|speedupgrade(one|two|tree)|levelcomplete|levelfailedgui|objectivos|treasurefounded))(\[\d+\])?$", RegexOptions.IgnoreCase);
 		// what a scene leaves empty: the objects the scripts spawn
 		static readonly string[] spawned = { "Playertemp", "Balltemp", "Tempball" };
 		static readonly List<MonoBehaviour> built = new List<MonoBehaviour>();

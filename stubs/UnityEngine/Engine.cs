@@ -250,8 +250,8 @@ namespace UnityEngine
 			return copy;
 		}
 
-		// copies what Unity serializes: the public fields of the scripts, the state of
-		// the engine's own components; references inside the copied objects point at their copies
+		// copies what Unity serializes: the public fields of the components (enabled among them) and the
+		// transform; references inside the copied objects point at their copies
 		static void CopyFields(Component from, Component to, Dictionary<Object, Object> map)
 		{
 			if (from is Transform)
@@ -260,15 +260,9 @@ namespace UnityEngine
 				b.localPosition = a.localPosition; b.rotation = a.rotation; b.localScale = a.localScale;
 				return;
 			}
-			bool engineType = from.GetType().Assembly == typeof(Engine).Assembly;
-			for (Type t = from.GetType(); t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
-				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-				{
-					bool serialized = engineType ? !f.IsDefined(typeof(NonSerializedAttribute), false)
-						: f.IsPublic && !f.IsDefined(typeof(NonSerializedAttribute), false);
-					if (serialized && !f.IsInitOnly) f.SetValue(to, Remap(f.GetValue(from), map));
-				}
-			if (from is Behaviour) ((Behaviour)to).enabled = ((Behaviour)from).enabled;
+			foreach (FieldInfo f in from.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+				if (!f.IsDefined(typeof(NonSerializedAttribute), false) && !f.IsInitOnly)
+					f.SetValue(to, Remap(f.GetValue(from), map));
 		}
 
 		static object Remap(object value, Dictionary<Object, Object> map)
@@ -280,13 +274,6 @@ namespace UnityEngine
 			{
 				Array copy = (Array)array.Clone();
 				for (int i = 0; i < copy.Length; i++) copy.SetValue(Remap(copy.GetValue(i), map), i);
-				return copy;
-			}
-			IList list = value as IList;
-			if (list != null)
-			{
-				IList copy = (IList)Activator.CreateInstance(value.GetType());
-				foreach (object item in list) copy.Add(Remap(item, map));
 				return copy;
 			}
 			return value;

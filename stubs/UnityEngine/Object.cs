@@ -53,8 +53,6 @@ namespace UnityEngine
 			go.transform.root.gameObject.kept = true;
 		}
 
-		public static Object Instantiate(Object original) { return Engine.Instantiate(original, null, null); }
-
 		public static T Instantiate<T>(T original) where T : Object { return (T)Engine.Instantiate(original, null, null); }
 
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
@@ -79,8 +77,6 @@ namespace UnityEngine
 		internal readonly List<Component> components = new List<Component>();
 		internal bool active = true, kept, asset;
 		string objectTag = "Untagged";
-
-		public GameObject() : this("New Game Object") { }
 
 		public GameObject(string name)
 		{
@@ -129,8 +125,6 @@ namespace UnityEngine
 
 		public T GetComponent<T>() { Alive(); return components.OfType<T>().FirstOrDefault(); }
 
-		public Component GetComponent(Type type) { return components.FirstOrDefault(type.IsInstanceOfType); }
-
 		public T[] GetComponentsInChildren<T>()
 		{
 			List<T> found = new List<T>();
@@ -168,10 +162,6 @@ namespace UnityEngine
 		public GameObject gameObject { get { Alive(); return owner; } }
 
 		public Transform transform { get { Alive(); return owner.transform; } }
-
-		public string tag { get { return owner.tag; } set { owner.tag = value; } }
-
-		public bool CompareTag(string tag) { return owner.CompareTag(tag); }
 
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 

@@ -40,8 +40,6 @@ namespace UnityEngine
 		public static int levelCount { get { return Engine.SceneNames.Length; } }
 
 		// as in Unity, the level loads at the end of the frame
-		public static void LoadLevel(string name) { Engine.RequestScene(name); }
-
 		public static void LoadLevel(int index) { Engine.RequestScene(Engine.SceneNames[index]); }
 
 		public static AsyncOperation LoadLevelAsync(string name)
@@ -71,7 +69,6 @@ namespace UnityEngine
 	public struct Touch
 	{
 		public TouchPhase phase { get; internal set; }
-		public Vector2 position { get; internal set; }
 	}
 
 	public enum KeyCode { None = 0, Escape = 27, A = 97, B = 98, RightArrow = 275, LeftArrow = 276 }
@@ -102,7 +99,7 @@ namespace UnityEngine
 		{
 			mousePosition = screenPosition;
 			mouseDown = true;
-			touches = new[] { new Touch { phase = TouchPhase.Ended, position = screenPosition } };
+			touches = new[] { new Touch { phase = TouchPhase.Ended } };
 		}
 
 		internal static void EndFrame()

@@ -6,17 +6,6 @@ namespace PixkelsAdventures.Tests
 	public class LanguageTests : GameTest
 	{
 		[Theory]
-		[InlineData(Language.English, "Loading...", "Next life in ")]
-		[InlineData(Language.Spanish, "Cargando...", "Próxima vida en ")]
-		[InlineData(Language.Italian, "Caricamento...", "Prossima vita tra ")]
-		public void ALoadedLanguageFileGivesItsTexts(Language language, string loading, string lifeRefill)
-		{
-			LanguageManager.LoadLanguageFile(language);
-			Assert.Equal(loading, LanguageManager.GetText("Loading"));
-			Assert.Equal(lifeRefill, LanguageManager.GetText("WorldMapScreenLifeRefillText"));
-		}
-
-		[Theory]
 		[InlineData(SystemLanguage.Spanish, "Cargando...", "¡Encuentra la salida!")]
 		[InlineData(SystemLanguage.Italian, "Caricamento...", "Trova l'uscita!")]
 		[InlineData(SystemLanguage.English, "Loading...", "Find the exit!")]

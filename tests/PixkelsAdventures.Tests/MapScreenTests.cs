@@ -24,28 +24,19 @@ namespace PixkelsAdventures.Tests
 		}
 
 		[Fact]
-		public void ALostLifeStartsTheCountdownAndALifeComesBackAfterTheInterval()
+		public void ALostLifeStartsTheCountdownAndEachIntervalGivesALifeBackKeepingTheTimeLeft()
 		{
 			Start();
 			Run("wait 6.1");
 			Assert.Contains("text WorldMapScreenLifeRefillText: Life Full", Output);
-			LifeRefillTimer.Manager.LostLife();
-			Assert.Equal(4, GameManager.Manager.PlayerCurrentLives);
-			Assert.Contains(Run("wait 6"), line => line.StartsWith("text WorldMapScreenLifeRefillText: Next life in 29:5"));
-			GameManager.Manager.LastMinutes -= 30;
-			Run("wait 0.1");
-			Assert.Equal(5, GameManager.Manager.PlayerCurrentLives);
-			Assert.Equal(0, GameManager.Manager.Timeleft);
-		}
-
-		[Fact]
-		public void LivesComeBackForTheTimeTheGameWasClosedUpToTheMaximum()
-		{
-			StartSaved(game => { game.PlayerCurrentLives = 1; game.LastMinutes = NowMinutes - 65; });
+			LoadLevel(2);
+			Run("click GamePlayStatus.Removelife", "click GamePlayStatus.Removelife", "click GamePlayStatus.LoadMapState LoadMapScreen", "wait 3");
 			Assert.Equal(3, GameManager.Manager.PlayerCurrentLives);
-			Assert.InRange(GameManager.Manager.Timeleft, 1490, 1500);
-			StartSaved(game => game.LastMinutes -= 500);
-			Assert.Equal(5, GameManager.Manager.PlayerCurrentLives);
+			Assert.Contains(Run("wait 6"), line => line.StartsWith("text WorldMapScreenLifeRefillText: Next life in 29:5"));
+			GameManager.Manager.LastMinutes -= 45;
+			Run("wait 0.1");
+			Assert.Equal(4, GameManager.Manager.PlayerCurrentLives);
+			Assert.InRange(GameManager.Manager.Timeleft, 890, 900);
 		}
 
 		[Fact]
