@@ -206,6 +206,7 @@ namespace PixkelsAdventures.Tests
 		[InlineData("TimePlus", "MoreTime", "MoreTimeGame", "MoreTimeBoat")]
 		[InlineData("LargeBoat", "LargeBoat", "LargeShip", "LargeBoat")]
 		[InlineData("SlowBoat", "SlowBoat", "SlowShip", "SlowBoat")]
+		[InlineData("HoldBall", "HoldBall", "Holdball", "HoldBall")]
 		public void AnOwnedPowerUpStartsItsEffectAndIsUsedUp(string button, string item, string slot, string panel)
 		{
 			StartSaved(game => typeof(GameManager).GetField("PlayerItem" + item).SetValue(game, true));
@@ -218,6 +219,7 @@ namespace PixkelsAdventures.Tests
 			Assert.Equal(0.8f, Time.timeScale);
 			Assert.False(Shown("Slot1" + slot + "ButtonIngame") || Shown("Slot3" + slot + "ButtonIngame"));
 			Run("wait 1.3");
+			Assert.Single(Output, line => line.StartsWith("animation " + panel + "ActivePanelAnimator"));
 			Assert.Equal(1f, Time.timeScale);
 			Assert.False((bool)typeof(GameManager).GetField("PlayerItem" + item).GetValue(GameManager.Manager));
 			switch (button)
@@ -229,6 +231,7 @@ namespace PixkelsAdventures.Tests
 				case "TimePlus": Assert.InRange(Level.Clock, clock + 28f, clock + 30f); break;
 				case "LargeBoat": Assert.Equal(new Vector3(0.6f, 0.45f, 0.45f), Level.Playertemp.transform.localScale); break;
 				case "SlowBoat": Assert.Equal(1f, player.Manager.playerVelocityX); break;
+				case "HoldBall": Run("contact Player"); Assert.Equal(new Vector2(0f, 0f), Level.Balltemp.GetComponent<Rigidbody2D>().velocity); break;
 			}
 		}
 

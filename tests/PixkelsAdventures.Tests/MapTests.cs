@@ -113,8 +113,10 @@ namespace PixkelsAdventures.Tests
 			Assert.False(Named("Leveltwostarlevelpanel[1]").activeSelf);
 			LoadLevel(4);
 			Play();
+			GamePlayStatus.Manager.treasurefound = true;
 			Run("touch", "wait 0.1", "contact Exit", "wait 0.1", "click GamePlayStatus.LoadMapState LoadMapScreen", "wait 3");
 			Assert.Equal(Named("LevelUnlocked[3]").transform.position, Named("MapMarker").transform.position);
+			Assert.True(Shown("Leveltreasurewin[3]") && Shown("LeveltreasureMapswin[3]"));
 		}
 
 		[Fact]
@@ -140,6 +142,13 @@ namespace PixkelsAdventures.Tests
 			Run("wait 3");
 			Assert.InRange(Named("target[1]").transform.localPosition.x, -3.1f, -3f);
 			Assert.Equal(Named("LevelUnlocked[2]").transform.position, Named("MapMarker").transform.position);
+			MoveSceneryUpDown scenery = Object.FindObjectOfType<MoveSceneryUpDown>();
+			scenery.moveleft = false;
+			scenery.moveup = scenery.moverigth = true;
+			scenery.stop = 1f;
+			Run("wait 5");
+			Assert.InRange(Named("target[1]").transform.localPosition.x, 1f, 1.1f);
+			Assert.InRange(Named("target[1]").transform.localPosition.y, 1f, 1.1f);
 		}
 
 		[Fact]

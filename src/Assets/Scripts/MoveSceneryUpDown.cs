@@ -11,7 +11,7 @@ public class MoveSceneryUpDown : MonoBehaviour {
 	void Update () {
 
 		if (moveup) {
-						if (target [0].transform.localPosition.y > stop) {
+						if (target [0].transform.localPosition.y < stop) {
 			
 								for (int i=0; i<target.Length; i++) {
 										target [i].transform.localPosition += new Vector3 (0, 0.2f, 0) * Time.deltaTime * speed;
@@ -35,7 +35,7 @@ public class MoveSceneryUpDown : MonoBehaviour {
 						}
 				}
 		if (moverigth) {
-						if (target [0].transform.localPosition.x > stop) {
+						if (target [0].transform.localPosition.x < stop) {
 			
 								for (int i=0; i<target.Length; i++) {
 										target [i].transform.localPosition += new Vector3 (0.2f, 0, 0) * Time.deltaTime * speed;

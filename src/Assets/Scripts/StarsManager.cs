@@ -59,9 +59,12 @@ public class StarsManager : MonoBehaviour
         }
         else
         {
+            // the map scene is loaded again: its own manager, with that scene's objects, takes over
             if (this != _manager)
             {
-                Destroy(gameObject);
+                Destroy(_manager.gameObject);
+                _manager = this;
+                DontDestroyOnLoad(this);
             }
         }
 

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Generic;
 using Random = UnityEngine.Random;
 using UnityEngine;
 
@@ -15,6 +16,8 @@ public class PowerUpManager : MonoBehaviour
     #region saveStatePowerUps
 
     public bool Couroutineon;
+    // the power ups whose coroutine runs, so that LateUpdate starts each one once
+    private readonly HashSet<string> _runningPowers = new HashSet<string>();
 
     #endregion
 
@@ -153,6 +156,19 @@ public class PowerUpManager : MonoBehaviour
         _manager.Couroutineon = false;
     }
 
+    private void StartPower(string power, IEnumerator coroutine)
+    {
+        if (_runningPowers.Add(power))
+            StartCoroutine(RunPower(power, coroutine));
+    }
+
+    private IEnumerator RunPower(string power, IEnumerator coroutine)
+    {
+        while (coroutine.MoveNext())
+            yield return coroutine.Current;
+        _runningPowers.Remove(power);
+    }
+
     // LateUpdate is called every frame, if the MonoBehaviour is enabled.
     private void LateUpdate()
     {
@@ -161,84 +177,85 @@ public class PowerUpManager : MonoBehaviour
         if (!_manager.Couroutineon)
         {
             StopAllCoroutines();
+            _runningPowers.Clear();
         }
 
         if (_manager.Couroutineon)
         {
             if (_manager.Paracaidas)
-                StartCoroutine(_manager.ParacaidasPower());
+                StartPower(nameof(Paracaidas), _manager.ParacaidasPower());
 
             if (_manager.Salvavidas)
-                StartCoroutine(_manager.SalvavidasPower());
+                StartPower(nameof(Salvavidas), _manager.SalvavidasPower());
 
             if (_manager.Superpixkel)
-                StartCoroutine(_manager.SuperPixkel());
+                StartPower(nameof(Superpixkel), _manager.SuperPixkel());
 
             if (_manager.dolphinnet)
-                StartCoroutine(_manager.Dolphinnet());
+                StartPower(nameof(dolphinnet), _manager.Dolphinnet());
 
             if (_manager.Fireball)
-                StartCoroutine(_manager.FireBall(Fireballtimer));
+                StartPower(nameof(Fireball), _manager.FireBall(Fireballtimer));
 
             if (_manager.Multiball)
-                StartCoroutine(_manager.MultiBall(_manager.Multiballprefab));
+                StartPower(nameof(Multiball), _manager.MultiBall(_manager.Multiballprefab));
 
             if (_manager.Bigball)
-                StartCoroutine(_manager.BigBall(_manager.BigballBigsize, _manager.BigballNormalsize, _manager.Bigballtimer));
+                StartPower(nameof(Bigball), _manager.BigBall(_manager.BigballBigsize, _manager.BigballNormalsize, _manager.Bigballtimer));
 
             if (_manager.Fastball)
-                StartCoroutine(_manager.FastBall(_manager.Fastballspeed, _manager.Fastballnormal, _manager.Fastballtimer));
+                StartPower(nameof(Fastball), _manager.FastBall(_manager.Fastballspeed, _manager.Fastballnormal, _manager.Fastballtimer));
 
             if (_manager.Slowball)
-                StartCoroutine(_manager.SlowBall(_manager.Slowballspeed, _manager.Slowballnormal, _manager.Slowballtimer));
+                StartPower(nameof(Slowball), _manager.SlowBall(_manager.Slowballspeed, _manager.Slowballnormal, _manager.Slowballtimer));
 
             if (_manager.Smallball)
-                StartCoroutine(_manager.SmallBall(_manager.SmallballSmallsize, _manager.SmallballNormalsize, _manager.Smallballtimer));
+                StartPower(nameof(Smallball), _manager.SmallBall(_manager.SmallballSmallsize, _manager.SmallballNormalsize, _manager.Smallballtimer));
 
             if (_manager.HoldBall)
-                StartCoroutine(_manager.HoldBallPower());
+                StartPower(nameof(HoldBall), _manager.HoldBallPower());
 
             if (_manager.ShootingBall)
-                StartCoroutine(_manager.ShootingBallPower());
+                StartPower(nameof(ShootingBall), _manager.ShootingBallPower());
 
             if (_manager.Largeboat)
-                StartCoroutine(_manager.LargeBoat(GamePlayStatus.Manager.Playertemp));
+                StartPower(nameof(Largeboat), _manager.LargeBoat(GamePlayStatus.Manager.Playertemp));
 
             if (_manager.Smallboat)
-                StartCoroutine(_manager.SmallBoat(GamePlayStatus.Manager.Playertemp));
+                StartPower(nameof(Smallboat), _manager.SmallBoat(GamePlayStatus.Manager.Playertemp));
 
             if (_manager.Fastboat)
-                StartCoroutine(_manager.FastBoat(Fastboatspeed, Fastboattimer));
+                StartPower(nameof(Fastboat), _manager.FastBoat(Fastboatspeed, Fastboattimer));
 
             if (_manager.Slowboat)
-                StartCoroutine(_manager.SlowBoat(Slowboatspeed, Slowboattimer));
+                StartPower(nameof(Slowboat), _manager.SlowBoat(Slowboatspeed, Slowboattimer));
 
             if (_manager.ShieldBoat)
-                StartCoroutine(_manager.ShieldBoatPower());
+                StartPower(nameof(ShieldBoat), _manager.ShieldBoatPower());
 
             if (_manager.MoreEnergy)
-                StartCoroutine(_manager.MoreEnergyBoatPower());
+                StartPower(nameof(MoreEnergy), _manager.MoreEnergyBoatPower());
 
             if (_manager.TimePlus)
-                StartCoroutine(_manager.MoreTimePower());
+                StartPower(nameof(TimePlus), _manager.MoreTimePower());
 
             if (_manager.TimeMinus)
-                StartCoroutine(_manager.LessTimePower());
+                StartPower(nameof(TimeMinus), _manager.LessTimePower());
 
             if (_manager.TimeStop)
-                StartCoroutine(_manager.TimeStopPower());
+                StartPower(nameof(TimeStop), _manager.TimeStopPower());
 
             if (_manager.Destroyallscenery)
-                StartCoroutine(_manager.DestroyAllSceneryPower());
+                StartPower(nameof(Destroyallscenery), _manager.DestroyAllSceneryPower());
 
             if (_manager.Destroyallenemys)
-                StartCoroutine(_manager.DestroyAllEnemysPower());
+                StartPower(nameof(Destroyallenemys), _manager.DestroyAllEnemysPower());
 
             if (_manager.Extraballplus)
-                StartCoroutine(_manager.ExtraBallPlus());
+                StartPower(nameof(Extraballplus), _manager.ExtraBallPlus());
 
             if (_manager.Extraballminus)
-                StartCoroutine(_manager.ExtraBallMinus());
+                StartPower(nameof(Extraballminus), _manager.ExtraBallMinus());
         }
     }
 
@@ -390,6 +407,8 @@ public class PowerUpManager : MonoBehaviour
                 Ball.Manager.FireballDress.SetActive(false);
                 _manager.Fireball = false;
             }
+            else
+                _manager.Fireball = false;
         }
     }
 

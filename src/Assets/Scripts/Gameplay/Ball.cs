@@ -161,7 +161,8 @@ public class Ball : MonoBehaviour
 			}
 			float factor = hitFactor(transform.position, collision.transform.position, ((BoxCollider2D)collision.collider).size.x);
 			Vector2 direction = new Vector2(factor * 3f, 1f).normalized;
-			rigidbody2D.velocity = direction * ballInitialForce;
+			if (!PowerUpManager.Manager.HoldBall)
+				rigidbody2D.velocity = direction * ballInitialForce;
 			GameObject Spark = Instantiate(spark, collision.transform.localPosition, Quaternion.identity) as GameObject;
 			Spark.GetComponent<ParticleSystem>().Play();
 			Destroy(Spark, 0.3f);
