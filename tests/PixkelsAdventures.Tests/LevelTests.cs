@@ -147,6 +147,12 @@ namespace PixkelsAdventures.Tests
 			Assert.False(Shown("Levelcomplete"));
 			Assert.False(Level.ExitFinded);
 			Assert.Equal(0, GameManager.Manager.TotalStarsLevel[2]);
+			Launched(3);
+			Level.Clock = 10f;
+			Level.FriendsRescued = 2;
+			Run("wait 0.5");
+			Assert.Single(Output, line => line == "animation Levelfailedgui: LosePanelIn");
+			Assert.Equal(2, Level.PlayerInitBalls);
 		}
 
 		[Fact]
@@ -158,11 +164,14 @@ namespace PixkelsAdventures.Tests
 			Level.FriendsRescued = 1;
 			Assert.Contains("hidden twitterbutton", Run("wait 0.1"));
 			Assert.Contains("animation LevelcompleteAnimator: WinPanelInAnimation", Output);
-			Start();
-			LoadLevel(1);
-			Play();
-			Level.PlayerInitBalls = 0;
-			Assert.Contains("animation Levelfailedgui: LosePanelInTuto1", Run("wait 0.1"));
+			foreach (System.Action lose in new System.Action[] { () => Level.PlayerInitBalls = 0, () => Level.Clock = 0f, () => { Level.Clock = 5f; Level.FriendsRescued = 1; } })
+			{
+				Start();
+				LoadLevel(1);
+				Play();
+				lose();
+				Assert.Single(Run("wait 0.5"), line => line == "animation Levelfailedgui: LosePanelInTuto1");
+			}
 		}
 
 		[Fact]
@@ -334,6 +343,9 @@ namespace PixkelsAdventures.Tests
 			Assert.Equal(new[] { 500, 500 }, new[] { GameManager.Manager.Totalcoins, GameManager.Manager.Coins });
 			Run("click GamePlayStatus.adcounteringame");
 			Assert.Equal(1, GameManager.Manager.adcounter);
+			Start(SystemLanguage.French);
+			LoadLevel(2);
+			Assert.StartsWith("opens http://twitter.com/intent/tweet?text=Complete+Level+2+with+0+stars+and+0+points!", Run("click GamePlayStatus.TwitterShare").First());
 		}
 
 		[Fact]

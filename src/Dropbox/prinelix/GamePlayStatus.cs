@@ -622,6 +622,7 @@ public class GamePlayStatus : MonoBehaviour
 					_manager.Levelfailedgui.GetComponent<Animator>().Play("LosePanelInTuto1");
 					_manager.SetTimefalse();
 					_manager.Losefriends = false;
+					_manager.Losetime = false;
 					GameManager.Manager.Save();
 				}
 			}
@@ -634,6 +635,7 @@ public class GamePlayStatus : MonoBehaviour
 					_manager.Levelfailedgui.GetComponent<Animator>().Play("LosePanelInTuto1");
 					_manager.SetTimefalse();
 					_manager.Losefriends = false;
+					_manager.Loseballs = false;
 					GameManager.Manager.Save();
 				}
 			}
@@ -655,11 +657,12 @@ public class GamePlayStatus : MonoBehaviour
 			if ((_manager.FriendsRescued >= _manager.FriendsToRescued) && (_manager.FriendsLost <= _manager.FriendsToLost))
 			{
 				_manager.FinalScoreStar();
-				if (_manager.Finalscore < _manager.Staronescore)
+				if ((_manager.Finalscore < _manager.Staronescore) && _manager.wincondition)
 				{
 					_manager.Levelfailedgui.SetActive(true);
 					_manager.Levelfailedgui.GetComponent<Animator>().Play("LosePanelInTuto1");
 					_manager.SetTimefalse();
+					_manager.wincondition = false;
 					GameManager.Manager.Save();
 					GameManager.Manager.Save();
 				}
@@ -749,11 +752,12 @@ public class GamePlayStatus : MonoBehaviour
 			if ((_manager.FriendsRescued >= _manager.FriendsToRescued) && (_manager.FriendsLost <= _manager.FriendsToLost))
 			{
 				_manager.FinalScoreStar();
-				if (_manager.Finalscore < _manager.Staronescore)
+				if ((_manager.Finalscore < _manager.Staronescore) && _manager.wincondition)
 				{
 					_manager.Levelfailedgui.SetActive(true);
 					_manager.Levelfailedgui.GetComponent<Animator>().Play("LosePanelIn");
 					_manager.SetTimefalse();
+					_manager.wincondition = false;
 					GameManager.Manager.Save();
 					if ((!_manager.Livescount) && (_manager.PlayerInitBalls <= 10))
 					{
@@ -849,11 +853,12 @@ public class GamePlayStatus : MonoBehaviour
 			if ((_manager.FriendsRescued >= _manager.FriendsToRescued) && (_manager.FriendsLost <= _manager.FriendsToLost))
 			{
 				_manager.FinalScoreStar();
-				if (_manager.Finalscore < _manager.Staronescore)
+				if ((_manager.Finalscore < _manager.Staronescore) && _manager.wincondition)
 				{
 					_manager.Levelfailedgui.SetActive(true);
 					_manager.Levelfailedgui.GetComponent<Animator>().Play("LosePanelIn");
 					_manager.SetTimefalse();
+					_manager.wincondition = false;
 					GameManager.Manager.Save();
 					if ((!_manager.Livescount) && (_manager.PlayerInitBalls <= 10))
 					{
@@ -2336,7 +2341,7 @@ public class GamePlayStatus : MonoBehaviour
 
 	public void TwitterShare()
 	{
-		if (Application.systemLanguage == SystemLanguage.English)
+		if (Application.systemLanguage != SystemLanguage.Spanish && Application.systemLanguage != SystemLanguage.Italian)
 		{
 			_manager.twittertext = "Complete Level " + _manager.Currentlevel.ToString() + " with " + GameManager.Manager.TotalStarsLevel[_manager.Currentlevel].ToString() + " stars and " + _manager.Finalscore.ToString() + " points! Can you do better?";
 		}
