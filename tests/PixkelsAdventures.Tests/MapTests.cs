@@ -56,6 +56,9 @@ namespace PixkelsAdventures.Tests
 			Assert.Contains("music MapMusic (volume 1, pitch 1)", Output);
 			Assert.Contains("music volume 0.4", Run("slide volumeslider 0.4"));
 			Assert.Equal(0.4f, GameManager.Manager.MusicVolume);
+			Run("click GameManager.Save");
+			Start();
+			Assert.Equal(0.4f, GameManager.Manager.MusicVolume);
 			Run("click SoundManager.SetBgMusicMute false", "click SoundManager.SetFxMusicMute false");
 			Assert.Equal(0f, SoundManager.Manager.Audiosourcemusic.volume);
 			Assert.Equal(0f, AudioListener.volume);

@@ -77,6 +77,7 @@ public class SoundManager : MonoBehaviour
         _manager.SoundFxMute = GameManager.Manager.SoundFxMute;
         _manager.MusicVolume = GameManager.Manager.MusicVolume;
         _manager.SoundFxVolume = GameManager.Manager.SoundFxVolume;
+        _manager.volumeslider.value = GameManager.Manager.MusicVolume;
     }
     void Update()
     {
