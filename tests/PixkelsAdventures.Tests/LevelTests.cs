@@ -353,8 +353,8 @@ namespace PixkelsAdventures.Tests
 		{
 			Start();
 			LoadLevel(2);
-			Assert.Equal(new[] { "animation OptionsPanel: options", "animation Store: StoreAnimation", "hidden Store" },
-				Run("click GamePlayStatus.Optionsactive", "click GamePlayStatus.Storeactive", "click GamePlayStatus.StoreDeactive"));
+			Assert.Equal(new[] { "animation OptionsPanel: options", "animation Store: StoreAnimation", "hidden Store", "shown Store", "animation Store: StoreAnimation" },
+				Run("click GamePlayStatus.Optionsactive", "click GamePlayStatus.Storeactive", "click GamePlayStatus.StoreDeactive", "click GamePlayStatus.Storeactive"));
 		}
 	}
 }

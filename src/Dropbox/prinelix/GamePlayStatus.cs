@@ -1917,7 +1917,8 @@ public class GamePlayStatus : MonoBehaviour
 
 	public void Storeactive()
 	{
-		GameObject _store = GameObject.Find("Store");
+		GameObject _store = StoreManager.Manager.Store;
+		_store.SetActive(true);
 		_store.GetComponent<Animator>().Play("StoreAnimation");
 	}
 
