@@ -1,0 +1,485 @@
+using UnityEngine;
+
+public partial class ItemSelectIngame : MonoBehaviour {
+    #region SlowBall            
+    public void ActivateSlot2SlowballButton() {//Efeito de slowball pega do botão slowball (slot 2)
+        if (GameManager.Manager.PlayerItemSlowBall) { //Ta dizendo que np caso da slowball efetivamente ativada elas ativam a cada vez que o jogador pegar a slowball
+            _manager.ItemSelectPanel.SetActive(true);
+            _manager.Slot2SelectPanel.SetActive(false);
+
+		_manager.Slot2ParacaidasButtonIngame.SetActive(false);
+		_manager.Slot2SalvavidasButtonIngame.SetActive(false);
+		_manager.Slot2SUperPixkelButtonIngame.SetActive(false);
+		_manager.Slot2DolphinNetButtonIngame.SetActive(false);//Desativa os botões de cima da slot 2
+		_manager.Slot2FireballButtonIngame.SetActive(false);//Logo, ele assume que a única habilidade q sobrou é a que foi pega
+		_manager.Slot2MultiballButtonIngame.SetActive(false);
+		_manager.Slot2BigballButtonIngame.SetActive(false);
+		_manager.Slot2FastballButtonIngame.SetActive(false);
+        _manager.Slot2SlowballButtonIngame.SetActive(true);
+        _manager.Slot1SlowballButtonIngame.SetActive(false);//Desativa os mesmos botões da slot 2, mas da slot 1--> desativando a ativação da slot 1
+        _manager.Slot3SlowballButtonIngame.SetActive(false);//Desativa os mesmos botões da slot 2, mas da slot 3--> desativando a ativação da slot 3
+		_manager.Slot2SmallballButtonIngame.SetActive(false);
+		_manager.Slot2HoldballButtonIngame.SetActive(false);
+		_manager.Slot2ShootingballButtonIngame.SetActive(false);
+		_manager.Slot2LargeShipButtonIngame.SetActive(false);
+		_manager.Slot2SmallShipButtonIngame.SetActive(false);
+		_manager.Slot2FastShipButtonIngame.SetActive(false);
+		_manager.Slot2SlowShipButtonIngame.SetActive(false);
+		_manager.Slot2ShieldShipButtonIngame.SetActive(false);
+		_manager.Slot2MoreEnergyShipButtonIngame.SetActive(false);
+		_manager.Slot2MoreTimeGameButtonIngame.SetActive(false);
+		_manager.Slot2TimeStopGameButtonIngame.SetActive(false);
+		_manager.Slot2DestroyAllSceneryGameButtonIngame.SetActive(false);
+		_manager.Slot2DestroyAllEnemysGameButtonIngame.SetActive(false);
+
+		_manager.Slot2ParacaidasButtonSelectImage.SetActive(false);
+		_manager.Slot2SalvavidasButtonSelectImage.SetActive(false);
+		_manager.Slot2SuperPixkelButtonSelectImage.SetActive(false);
+		_manager.Slot2DolphiNetButtonSelectImage.SetActive(false);
+		_manager.Slot2FireballButtonSelectImage.SetActive(false);
+		_manager.Slot2MultiballButtonSelectImage.SetActive(false);
+		_manager.Slot2BigballButtonSelectImage.SetActive(false);
+		_manager.Slot2FastballButtonSelectImage.SetActive(false);
+        _manager.Slot2SlowballButtonSelectImage.SetActive(true);
+        _manager.Slot1SlowballButtonSelectImage.SetActive(false);
+		_manager.Slot3SlowballButtonSelectImage.SetActive(false);
+		_manager.Slot2SmallballButtonSelectImage.SetActive(false);
+		_manager.Slot2HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot2ShootingballButtonSelectImage.SetActive(false);
+		_manager.Slot2LargeShipButtonSelectImage.SetActive(false);
+		_manager.Slot2SmallShipButtonSelectImage.SetActive(false);
+		_manager.Slot2FastShipButtonSelectImage.SetActive(false);
+		_manager.Slot2SlowShipButtonSelectImage.SetActive(false);
+		_manager.Slot2ShieldShipButtonSelectImage.SetActive(false);
+		_manager.Slot2MoreEnergyShipButtonSelectImage.SetActive(false);
+		_manager.Slot2MoreTimeGameButtonSelectImage.SetActive(false);
+		_manager.Slot2TimeStopGameButtonSelectImage.SetActive(false);
+		_manager.Slot2DestroyAllSceneryGameButtonSelectImage.SetActive(false);
+        _manager.Slot2DestroyAllEnemysGameButtonSelectImage.SetActive(false);
+        }
+        else if (!GameManager.Manager.PlayerItemSlowBall)//Aqui ele assume q caso a slowball n tenha sido efetivamente ativa apenas a slot 2 desativa seu botão...
+        {
+            _manager.Slot2SlowballButtonIngame.SetActive(false);
+        }
+    }
+    public void ActivateSlot3SlowballButton() {//Efeito de slowball pega do botão slowball (slot 3)
+        if (GameManager.Manager.PlayerItemSlowBall) {
+            _manager.ItemSelectPanel.SetActive(true);
+            _manager.Slot3SelectPanel.SetActive(false);
+
+		_manager.Slot3ParacaidasButtonIngame.SetActive(false);
+		_manager.Slot3SalvavidasButtonIngame.SetActive(false);
+		_manager.Slot3SUperPixkelButtonIngame.SetActive(false);
+		_manager.Slot3DolphinNetButtonIngame.SetActive(false);
+		_manager.Slot3FireballButtonIngame.SetActive(false);
+		_manager.Slot3MultiballButtonIngame.SetActive(false);
+		_manager.Slot3BigballButtonIngame.SetActive(false);
+		_manager.Slot3FastballButtonIngame.SetActive(false);
+        _manager.Slot3SlowballButtonIngame.SetActive(true);
+        _manager.Slot1SlowballButtonIngame.SetActive(false);
+        _manager.Slot2SlowballButtonIngame.SetActive(false);
+		_manager.Slot3SmallballButtonIngame.SetActive(false);
+		_manager.Slot3HoldballButtonIngame.SetActive(false);
+		_manager.Slot3ShootingballButtonIngame.SetActive(false);
+		_manager.Slot3LargeShipButtonIngame.SetActive(false);
+		_manager.Slot3SmallShipButtonIngame.SetActive(false);
+		_manager.Slot3FastShipButtonIngame.SetActive(false);
+		_manager.Slot3SlowShipButtonIngame.SetActive(false);
+		_manager.Slot3ShieldShipButtonIngame.SetActive(false);
+		_manager.Slot3MoreEnergyShipButtonIngame.SetActive(false);
+		_manager.Slot3MoreTimeGameButtonIngame.SetActive(false);
+		_manager.Slot3TimeStopGameButtonIngame.SetActive(false);
+		_manager.Slot3DestroyAllSceneryGameButtonIngame.SetActive(false);
+        _manager.Slot3DestroyAllEnemysGameButtonIngame.SetActive(false);
+
+		_manager.Slot3ParacaidasButtonSelectImage.SetActive(false);
+		_manager.Slot3SalvavidasButtonSelectImage.SetActive(false);
+		_manager.Slot3SuperPixkelButtonSelectImage.SetActive(false);
+		_manager.Slot3DolphiNetButtonSelectImage.SetActive(false);
+		_manager.Slot3FireballButtonSelectImage.SetActive(false);
+		_manager.Slot3MultiballButtonSelectImage.SetActive(false);
+		_manager.Slot3BigballButtonSelectImage.SetActive(false);
+		_manager.Slot3FastballButtonSelectImage.SetActive(false);
+        _manager.Slot3SlowballButtonSelectImage.SetActive(true);
+        _manager.Slot1SlowballButtonSelectImage.SetActive(false);
+        _manager.Slot2SlowballButtonSelectImage.SetActive(false);
+		_manager.Slot3SmallballButtonSelectImage.SetActive(false);
+		_manager.Slot3HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot3ShootingballButtonSelectImage.SetActive(false);
+		_manager.Slot3LargeShipButtonSelectImage.SetActive(false);
+		_manager.Slot3SmallShipButtonSelectImage.SetActive(false);
+		_manager.Slot3FastShipButtonSelectImage.SetActive(false);
+		_manager.Slot3SlowShipButtonSelectImage.SetActive(false);
+		_manager.Slot3ShieldShipButtonSelectImage.SetActive(false);
+		_manager.Slot3MoreEnergyShipButtonSelectImage.SetActive(false);
+		_manager.Slot3MoreTimeGameButtonSelectImage.SetActive(false);
+		_manager.Slot3TimeStopGameButtonSelectImage.SetActive(false);
+		_manager.Slot3DestroyAllSceneryGameButtonSelectImage.SetActive(false);
+        _manager.Slot3DestroyAllEnemysGameButtonSelectImage.SetActive(false);
+        }
+        else if (!GameManager.Manager.PlayerItemSlowBall)
+        {
+            _manager.Slot3SlowballButtonIngame.SetActive(false);
+        }
+    }
+    #endregion
+
+    #region SmallBall
+    public void ActivateSlot1SmallballButton() {
+        if (GameManager.Manager.PlayerItemSmallBall) { 
+            _manager.ItemSelectPanel.SetActive(true);
+            _manager.Slot1SelectPanel.SetActive(false);
+
+        _manager.Slot1ParacaidasButtonIngame.SetActive(false);
+		_manager.Slot1SalvavidasButtonIngame.SetActive(false);
+		_manager.Slot1SUperPixkelButtonIngame.SetActive(false);
+		_manager.Slot1DolphinNetButtonIngame.SetActive(false);
+		_manager.Slot1FireballButtonIngame.SetActive(false);
+		_manager.Slot1MultiballButtonIngame.SetActive(false);
+		_manager.Slot1BigballButtonIngame.SetActive(false);
+		_manager.Slot1FastballButtonIngame.SetActive(false);
+		_manager.Slot1SlowballButtonIngame.SetActive(false);
+        _manager.Slot1SmallballButtonIngame.SetActive(true);
+		_manager.Slot2SmallballButtonIngame.SetActive(false);
+        _manager.Slot3SmallballButtonIngame.SetActive(false);
+		_manager.Slot1HoldballButtonIngame.SetActive(false);
+		_manager.Slot1ShootingballButtonIngame.SetActive(false);
+		_manager.Slot1LargeShipButtonIngame.SetActive(false);
+		_manager.Slot1SmallShipButtonIngame.SetActive(false);
+		_manager.Slot1FastShipButtonIngame.SetActive(false);
+		_manager.Slot1SlowShipButtonIngame.SetActive(false);
+		_manager.Slot1ShieldShipButtonIngame.SetActive(false);
+		_manager.Slot1MoreEnergyShipButtonIngame.SetActive(false);
+		_manager.Slot1MoreTimeGameButtonIngame.SetActive(false);
+		_manager.Slot1TimeStopGameButtonIngame.SetActive(false);
+		_manager.Slot1DestroyAllSceneryGameButtonIngame.SetActive(false);
+        _manager.Slot1DestroyAllEnemysGameButtonIngame.SetActive(false);
+
+		_manager.Slot1ParacaidasButtonSelectImage.SetActive(false);
+		_manager.Slot1SalvavidasButtonSelectImage.SetActive(false);
+		_manager.Slot1SuperPixkelButtonSelectImage.SetActive(false);
+		_manager.Slot1DolphiNetButtonSelectImage.SetActive(false);
+		_manager.Slot1FireballButtonSelectImage.SetActive(false);
+		_manager.Slot1MultiballButtonSelectImage.SetActive(false);
+		_manager.Slot1BigballButtonSelectImage.SetActive(false);
+		_manager.Slot1FastballButtonSelectImage.SetActive(false);
+		_manager.Slot1SlowballButtonSelectImage.SetActive(false);
+        _manager.Slot1SmallballButtonSelectImage.SetActive(true);
+		_manager.Slot2SmallballButtonSelectImage.SetActive(false);
+        _manager.Slot3SmallballButtonSelectImage.SetActive(false);
+		_manager.Slot1HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot1ShootingballButtonSelectImage.SetActive(false);
+		_manager.Slot1LargeShipButtonSelectImage.SetActive(false);
+		_manager.Slot1SmallShipButtonSelectImage.SetActive(false);
+		_manager.Slot1FastShipButtonSelectImage.SetActive(false);
+		_manager.Slot1SlowShipButtonSelectImage.SetActive(false);
+		_manager.Slot1ShieldShipButtonSelectImage.SetActive(false);
+		_manager.Slot1MoreEnergyShipButtonSelectImage.SetActive(false);
+		_manager.Slot1MoreTimeGameButtonSelectImage.SetActive(false);
+		_manager.Slot1TimeStopGameButtonSelectImage.SetActive(false);
+		_manager.Slot1DestroyAllSceneryGameButtonSelectImage.SetActive(false);
+        _manager.Slot1DestroyAllEnemysGameButtonSelectImage.SetActive(false);
+        }
+        else if (!GameManager.Manager.PlayerItemSmallBall){
+            _manager.Slot1SmallballButtonIngame.SetActive(false);
+        }
+    }
+    public void ActivateSlot2SmallballButton() {
+        if (GameManager.Manager.PlayerItemSmallBall) {
+            _manager.ItemSelectPanel.SetActive(true);
+            _manager.Slot2SelectPanel.SetActive(false);
+
+		_manager.Slot2ParacaidasButtonIngame.SetActive(false);
+		_manager.Slot2SalvavidasButtonIngame.SetActive(false);
+		_manager.Slot2SUperPixkelButtonIngame.SetActive(false);
+		_manager.Slot2DolphinNetButtonIngame.SetActive(false);
+		_manager.Slot2FireballButtonIngame.SetActive(false);
+		_manager.Slot2MultiballButtonIngame.SetActive(false);
+		_manager.Slot2BigballButtonIngame.SetActive(false);
+		_manager.Slot2FastballButtonIngame.SetActive(false);
+		_manager.Slot2SlowballButtonIngame.SetActive(false);
+        _manager.Slot2SmallballButtonIngame.SetActive(true);
+		_manager.Slot1SmallballButtonIngame.SetActive(false);
+        _manager.Slot3SmallballButtonIngame.SetActive(false);
+		_manager.Slot2HoldballButtonIngame.SetActive(false);
+		_manager.Slot2ShootingballButtonIngame.SetActive(false);
+		_manager.Slot2LargeShipButtonIngame.SetActive(false);
+		_manager.Slot2SmallShipButtonIngame.SetActive(false);
+		_manager.Slot2FastShipButtonIngame.SetActive(false);
+		_manager.Slot2SlowShipButtonIngame.SetActive(false);
+		_manager.Slot2ShieldShipButtonIngame.SetActive(false);
+		_manager.Slot2MoreEnergyShipButtonIngame.SetActive(false);
+		_manager.Slot2MoreTimeGameButtonIngame.SetActive(false);
+		_manager.Slot2TimeStopGameButtonIngame.SetActive(false);
+		_manager.Slot2DestroyAllSceneryGameButtonIngame.SetActive(false);
+        _manager.Slot2DestroyAllEnemysGameButtonIngame.SetActive(false);
+
+		_manager.Slot2ParacaidasButtonSelectImage.SetActive(false);
+		_manager.Slot2SalvavidasButtonSelectImage.SetActive(false);
+		_manager.Slot2SuperPixkelButtonSelectImage.SetActive(false);
+		_manager.Slot2DolphiNetButtonSelectImage.SetActive(false);
+		_manager.Slot2FireballButtonSelectImage.SetActive(false);
+		_manager.Slot2MultiballButtonSelectImage.SetActive(false);
+		_manager.Slot2BigballButtonSelectImage.SetActive(false);
+		_manager.Slot2FastballButtonSelectImage.SetActive(false);
+		_manager.Slot2SlowballButtonSelectImage.SetActive(false);
+        _manager.Slot2SmallballButtonSelectImage.SetActive(true);
+		_manager.Slot1SmallballButtonSelectImage.SetActive(false);
+        _manager.Slot3SmallballButtonSelectImage.SetActive(false);
+		_manager.Slot2HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot2ShootingballButtonSelectImage.SetActive(false);
+		_manager.Slot2LargeShipButtonSelectImage.SetActive(false);
+		_manager.Slot2SmallShipButtonSelectImage.SetActive(false);
+		_manager.Slot2FastShipButtonSelectImage.SetActive(false);
+		_manager.Slot2SlowShipButtonSelectImage.SetActive(false);
+		_manager.Slot2ShieldShipButtonSelectImage.SetActive(false);
+		_manager.Slot2MoreEnergyShipButtonSelectImage.SetActive(false);
+		_manager.Slot2MoreTimeGameButtonSelectImage.SetActive(false);
+		_manager.Slot2TimeStopGameButtonSelectImage.SetActive(false);
+		_manager.Slot2DestroyAllSceneryGameButtonSelectImage.SetActive(false);
+        _manager.Slot2DestroyAllEnemysGameButtonSelectImage.SetActive(false);
+        }
+        else if (!GameManager.Manager.PlayerItemSmallBall){
+            _manager.Slot2SmallballButtonIngame.SetActive(false);
+        }
+    }
+    public void ActivateSlot3SmallballButton() {
+        if (GameManager.Manager.PlayerItemSmallBall) { 
+            _manager.ItemSelectPanel.SetActive(true);
+            _manager.Slot3SelectPanel.SetActive(false);
+
+		_manager.Slot3ParacaidasButtonIngame.SetActive(false);
+		_manager.Slot3SalvavidasButtonIngame.SetActive(false);
+		_manager.Slot3SUperPixkelButtonIngame.SetActive(false);
+		_manager.Slot3DolphinNetButtonIngame.SetActive(false);
+		_manager.Slot3FireballButtonIngame.SetActive(false);
+		_manager.Slot3MultiballButtonIngame.SetActive(false);
+		_manager.Slot3BigballButtonIngame.SetActive(false);
+		_manager.Slot3FastballButtonIngame.SetActive(false);
+		_manager.Slot3SlowballButtonIngame.SetActive(false);
+        _manager.Slot3SmallballButtonIngame.SetActive(true);
+		_manager.Slot1SmallballButtonIngame.SetActive(false);
+		_manager.Slot2SmallballButtonIngame.SetActive(false);
+		_manager.Slot3HoldballButtonIngame.SetActive(false);
+		_manager.Slot3ShootingballButtonIngame.SetActive(false);
+		_manager.Slot3LargeShipButtonIngame.SetActive(false);
+		_manager.Slot3SmallShipButtonIngame.SetActive(false);
+		_manager.Slot3FastShipButtonIngame.SetActive(false);
+		_manager.Slot3SlowShipButtonIngame.SetActive(false);
+		_manager.Slot3ShieldShipButtonIngame.SetActive(false);
+		_manager.Slot3MoreEnergyShipButtonIngame.SetActive(false);
+		_manager.Slot3MoreTimeGameButtonIngame.SetActive(false);
+		_manager.Slot3TimeStopGameButtonIngame.SetActive(false);
+		_manager.Slot3DestroyAllSceneryGameButtonIngame.SetActive(false);
+        _manager.Slot3DestroyAllEnemysGameButtonIngame.SetActive(false);
+
+		_manager.Slot3ParacaidasButtonSelectImage.SetActive(false);
+		_manager.Slot3SalvavidasButtonSelectImage.SetActive(false);
+		_manager.Slot3SuperPixkelButtonSelectImage.SetActive(false);
+		_manager.Slot3DolphiNetButtonSelectImage.SetActive(false);
+		_manager.Slot3FireballButtonSelectImage.SetActive(false);
+		_manager.Slot3MultiballButtonSelectImage.SetActive(false);
+		_manager.Slot3BigballButtonSelectImage.SetActive(false);
+		_manager.Slot3FastballButtonSelectImage.SetActive(false);
+		_manager.Slot3SlowballButtonSelectImage.SetActive(false);
+        _manager.Slot3SmallballButtonSelectImage.SetActive(true);
+		_manager.Slot1SmallballButtonSelectImage.SetActive(false);
+		_manager.Slot2SmallballButtonSelectImage.SetActive(false);
+		_manager.Slot3HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot3ShootingballButtonSelectImage.SetActive(false);
+		_manager.Slot3LargeShipButtonSelectImage.SetActive(false);
+		_manager.Slot3SmallShipButtonSelectImage.SetActive(false);
+		_manager.Slot3FastShipButtonSelectImage.SetActive(false);
+		_manager.Slot3SlowShipButtonSelectImage.SetActive(false);
+		_manager.Slot3ShieldShipButtonSelectImage.SetActive(false);
+		_manager.Slot3MoreEnergyShipButtonSelectImage.SetActive(false);
+		_manager.Slot3MoreTimeGameButtonSelectImage.SetActive(false);
+		_manager.Slot3TimeStopGameButtonSelectImage.SetActive(false);
+		_manager.Slot3DestroyAllSceneryGameButtonSelectImage.SetActive(false);
+        _manager.Slot3DestroyAllEnemysGameButtonSelectImage.SetActive(false);
+        }
+        else if (!GameManager.Manager.PlayerItemSmallBall){
+            _manager.Slot3SmallballButtonIngame.SetActive(false);
+        }
+    }
+    #endregion
+    #region Holdball
+    public void ActivateSlot1HoldballButton() {
+        if (GameManager.Manager.PlayerItemHoldBall) { 
+            _manager.ItemSelectPanel.SetActive(true);
+            _manager.Slot1SelectPanel.SetActive(false);
+
+		_manager.Slot1ParacaidasButtonIngame.SetActive(false);
+		_manager.Slot1SalvavidasButtonIngame.SetActive(false);
+		_manager.Slot1SUperPixkelButtonIngame.SetActive(false);
+		_manager.Slot1DolphinNetButtonIngame.SetActive(false);
+		_manager.Slot1FireballButtonIngame.SetActive(false);
+		_manager.Slot1MultiballButtonIngame.SetActive(false);
+		_manager.Slot1BigballButtonIngame.SetActive(false);
+		_manager.Slot1FastballButtonIngame.SetActive(false);
+		_manager.Slot1SlowballButtonIngame.SetActive(false);
+		_manager.Slot1SmallballButtonIngame.SetActive(false);
+        _manager.Slot1HoldballButtonIngame.SetActive(true);
+		_manager.Slot2HoldballButtonIngame.SetActive(false);
+		_manager.Slot3HoldballButtonIngame.SetActive(false);
+		_manager.Slot1ShootingballButtonIngame.SetActive(false);
+		_manager.Slot1LargeShipButtonIngame.SetActive(false);
+		_manager.Slot1SmallShipButtonIngame.SetActive(false);
+		_manager.Slot1FastShipButtonIngame.SetActive(false);
+		_manager.Slot1SlowShipButtonIngame.SetActive(false);
+		_manager.Slot1ShieldShipButtonIngame.SetActive(false);
+		_manager.Slot1MoreEnergyShipButtonIngame.SetActive(false);
+		_manager.Slot1MoreTimeGameButtonIngame.SetActive(false);
+		_manager.Slot1TimeStopGameButtonIngame.SetActive(false);
+		_manager.Slot1DestroyAllSceneryGameButtonIngame.SetActive(false);
+        _manager.Slot1DestroyAllEnemysGameButtonIngame.SetActive(false);
+
+		_manager.Slot1ParacaidasButtonSelectImage.SetActive(false);
+		_manager.Slot1SalvavidasButtonSelectImage.SetActive(false);
+		_manager.Slot1SuperPixkelButtonSelectImage.SetActive(false);
+		_manager.Slot1DolphiNetButtonSelectImage.SetActive(false);
+		_manager.Slot1FireballButtonSelectImage.SetActive(false);
+		_manager.Slot1MultiballButtonSelectImage.SetActive(false);
+		_manager.Slot1BigballButtonSelectImage.SetActive(false);
+		_manager.Slot1FastballButtonSelectImage.SetActive(false);
+		_manager.Slot1SlowballButtonSelectImage.SetActive(false);
+		_manager.Slot1SmallballButtonSelectImage.SetActive(false);
+        _manager.Slot1HoldballButtonSelectImage.SetActive(true);
+		_manager.Slot2HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot3HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot1ShootingballButtonSelectImage.SetActive(false);
+		_manager.Slot1LargeShipButtonSelectImage.SetActive(false);
+		_manager.Slot1SmallShipButtonSelectImage.SetActive(false);
+		_manager.Slot1FastShipButtonSelectImage.SetActive(false);
+		_manager.Slot1SlowShipButtonSelectImage.SetActive(false);
+		_manager.Slot1ShieldShipButtonSelectImage.SetActive(false);
+		_manager.Slot1MoreEnergyShipButtonSelectImage.SetActive(false);
+		_manager.Slot1MoreTimeGameButtonSelectImage.SetActive(false);
+		_manager.Slot1TimeStopGameButtonSelectImage.SetActive(false);
+		_manager.Slot1DestroyAllSceneryGameButtonSelectImage.SetActive(false);
+        _manager.Slot1DestroyAllEnemysGameButtonSelectImage.SetActive(false);
+        }
+        else if (!GameManager.Manager.PlayerItemHoldBall){
+            _manager.Slot1HoldballButtonIngame.SetActive(false);
+        }
+    }
+    public void ActivateSlot2HoldballButton() {
+        if (GameManager.Manager.PlayerItemHoldBall) { 
+            _manager.ItemSelectPanel.SetActive(true);
+            _manager.Slot2SelectPanel.SetActive(false);
+
+		_manager.Slot2ParacaidasButtonIngame.SetActive(false);
+		_manager.Slot2SalvavidasButtonIngame.SetActive(false);
+		_manager.Slot2SUperPixkelButtonIngame.SetActive(false);
+		_manager.Slot2DolphinNetButtonIngame.SetActive(false);
+		_manager.Slot2FireballButtonIngame.SetActive(false);
+		_manager.Slot2MultiballButtonIngame.SetActive(false);
+		_manager.Slot2BigballButtonIngame.SetActive(false);
+		_manager.Slot2FastballButtonIngame.SetActive(false);
+		_manager.Slot2SlowballButtonIngame.SetActive(false);
+		_manager.Slot2SmallballButtonIngame.SetActive(false);
+        _manager.Slot2HoldballButtonIngame.SetActive(true);
+		_manager.Slot1HoldballButtonIngame.SetActive(false);
+		_manager.Slot3HoldballButtonIngame.SetActive(false);
+		_manager.Slot2ShootingballButtonIngame.SetActive(false);
+		_manager.Slot2LargeShipButtonIngame.SetActive(false);
+		_manager.Slot2SmallShipButtonIngame.SetActive(false);
+		_manager.Slot2FastShipButtonIngame.SetActive(false);
+		_manager.Slot2SlowShipButtonIngame.SetActive(false);
+		_manager.Slot2ShieldShipButtonIngame.SetActive(false);
+		_manager.Slot2MoreEnergyShipButtonIngame.SetActive(false);
+		_manager.Slot2MoreTimeGameButtonIngame.SetActive(false);
+		_manager.Slot2TimeStopGameButtonIngame.SetActive(false);
+		_manager.Slot2DestroyAllSceneryGameButtonIngame.SetActive(false);
+        _manager.Slot2DestroyAllEnemysGameButtonIngame.SetActive(false);
+
+		_manager.Slot2ParacaidasButtonSelectImage.SetActive(false);
+		_manager.Slot2SalvavidasButtonSelectImage.SetActive(false);
+		_manager.Slot2SuperPixkelButtonSelectImage.SetActive(false);
+		_manager.Slot2DolphiNetButtonSelectImage.SetActive(false);
+		_manager.Slot2FireballButtonSelectImage.SetActive(false);
+		_manager.Slot2MultiballButtonSelectImage.SetActive(false);
+		_manager.Slot2BigballButtonSelectImage.SetActive(false);
+		_manager.Slot2FastballButtonSelectImage.SetActive(false);
+		_manager.Slot2SlowballButtonSelectImage.SetActive(false);
+		_manager.Slot2SmallballButtonSelectImage.SetActive(false);
+        _manager.Slot2HoldballButtonSelectImage.SetActive(true);
+		_manager.Slot1HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot3HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot2ShootingballButtonSelectImage.SetActive(false);
+		_manager.Slot2LargeShipButtonSelectImage.SetActive(false);
+		_manager.Slot2SmallShipButtonSelectImage.SetActive(false);
+		_manager.Slot2FastShipButtonSelectImage.SetActive(false);
+		_manager.Slot2SlowShipButtonSelectImage.SetActive(false);
+		_manager.Slot2ShieldShipButtonSelectImage.SetActive(false);
+		_manager.Slot2MoreEnergyShipButtonSelectImage.SetActive(false);
+		_manager.Slot2MoreTimeGameButtonSelectImage.SetActive(false);
+		_manager.Slot2TimeStopGameButtonSelectImage.SetActive(false);
+		_manager.Slot2DestroyAllSceneryGameButtonSelectImage.SetActive(false);
+        _manager.Slot2DestroyAllEnemysGameButtonSelectImage.SetActive(false);
+        }
+        else if (!GameManager.Manager.PlayerItemHoldBall){
+            _manager.Slot2HoldballButtonIngame.SetActive(false);
+        }
+    }
+    public void ActivateSlot3HoldballButton() {
+        if (GameManager.Manager.PlayerItemHoldBall) { 
+            _manager.ItemSelectPanel.SetActive(true);
+            _manager.Slot3SelectPanel.SetActive(false);
+
+		_manager.Slot3ParacaidasButtonIngame.SetActive(false);
+		_manager.Slot3SalvavidasButtonIngame.SetActive(false);
+		_manager.Slot3SUperPixkelButtonIngame.SetActive(false);
+		_manager.Slot3DolphinNetButtonIngame.SetActive(false);
+		_manager.Slot3FireballButtonIngame.SetActive(false);
+		_manager.Slot3MultiballButtonIngame.SetActive(false);
+		_manager.Slot3BigballButtonIngame.SetActive(false);
+		_manager.Slot3FastballButtonIngame.SetActive(false);
+		_manager.Slot3SlowballButtonIngame.SetActive(false);
+		_manager.Slot3SmallballButtonIngame.SetActive(false);
+        _manager.Slot3HoldballButtonIngame.SetActive(true);
+		_manager.Slot1HoldballButtonIngame.SetActive(false);
+		_manager.Slot2HoldballButtonIngame.SetActive(false);
+		_manager.Slot3ShootingballButtonIngame.SetActive(false);
+		_manager.Slot3LargeShipButtonIngame.SetActive(false);
+		_manager.Slot3SmallShipButtonIngame.SetActive(false);
+		_manager.Slot3FastShipButtonIngame.SetActive(false);
+		_manager.Slot3SlowShipButtonIngame.SetActive(false);
+		_manager.Slot3ShieldShipButtonIngame.SetActive(false);
+		_manager.Slot3MoreEnergyShipButtonIngame.SetActive(false);
+		_manager.Slot3MoreTimeGameButtonIngame.SetActive(false);
+		_manager.Slot3TimeStopGameButtonIngame.SetActive(false);
+		_manager.Slot3DestroyAllSceneryGameButtonIngame.SetActive(false);
+        _manager.Slot3DestroyAllEnemysGameButtonIngame.SetActive(false);
+
+		_manager.Slot3ParacaidasButtonSelectImage.SetActive(false);
+		_manager.Slot3SalvavidasButtonSelectImage.SetActive(false);
+		_manager.Slot3SuperPixkelButtonSelectImage.SetActive(false);
+		_manager.Slot3DolphiNetButtonSelectImage.SetActive(false);
+		_manager.Slot3FireballButtonSelectImage.SetActive(false);
+		_manager.Slot3MultiballButtonSelectImage.SetActive(false);
+		_manager.Slot3BigballButtonSelectImage.SetActive(false);
+		_manager.Slot3FastballButtonSelectImage.SetActive(false);
+		_manager.Slot3SlowballButtonSelectImage.SetActive(false);
+		_manager.Slot3SmallballButtonSelectImage.SetActive(false);
+        _manager.Slot3HoldballButtonSelectImage.SetActive(true);
+		_manager.Slot1HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot2HoldballButtonSelectImage.SetActive(false);
+		_manager.Slot3ShootingballButtonSelectImage.SetActive(false);
+		_manager.Slot3LargeShipButtonSelectImage.SetActive(false);
+		_manager.Slot3SmallShipButtonSelectImage.SetActive(false);
+		_manager.Slot3FastShipButtonSelectImage.SetActive(false);
+		_manager.Slot3SlowShipButtonSelectImage.SetActive(false);
+		_manager.Slot3ShieldShipButtonSelectImage.SetActive(false);
+		_manager.Slot3MoreEnergyShipButtonSelectImage.SetActive(false);
+		_manager.Slot3MoreTimeGameButtonSelectImage.SetActive(false);
+		_manager.Slot3TimeStopGameButtonSelectImage.SetActive(false);
+		_manager.Slot3DestroyAllSceneryGameButtonSelectImage.SetActive(false);
+        _manager.Slot3DestroyAllEnemysGameButtonSelectImage.SetActive(false);
+        }
+        else if (!GameManager.Manager.PlayerItemHoldBall){
+            _manager.Slot3HoldballButtonIngame.SetActive(false);
+        }
+    }
+#endregion
+}
