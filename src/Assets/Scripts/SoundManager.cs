@@ -220,8 +220,7 @@ public class SoundManager : MonoBehaviour
     {
         if (audioclipfx != null && Fx != null)
         {
-            string fx = "fx";
-            GameObject Fxmusicplay = new GameObject(fx + 1);
+            GameObject Fxmusicplay = new GameObject("fx1");
             Fxmusicplay.transform.parent = Fx.transform;
 
             Fxmusicplay.AddComponent<AudioSource>();
@@ -241,8 +240,7 @@ public class SoundManager : MonoBehaviour
     {
         if (audioclipfx != null && Fx != null)
         {
-            string fx = "fx";
-            GameObject Fxmusicplay = new GameObject(fx + 1);
+            GameObject Fxmusicplay = new GameObject("fx1");
             Fxmusicplay.transform.parent = Fx.transform;
 
             Fxmusicplay.AddComponent<AudioSource>();

@@ -145,7 +145,7 @@ public class Ball : MonoBehaviour
 		//De bal raakt de dolphin net
 		if (collision.gameObject.CompareTag ("DolphinNet")) {
 			float factor = hitFactor(transform.position, collision.transform.position, ((BoxCollider2D)collision.collider).size.x);
-			Vector2 direction = new Vector2 (Random.Range ((float)(factor * 6.0f), (float)(factor * 1.0f)), 1).normalized;
+			Vector2 direction = new Vector2 (Random.Range (factor * 6.0f, factor * 1.0f), 1).normalized;
 			rigidbody2D.velocity = direction * ballInitialForce;
 			GameObject Spark = Instantiate (spark, collision.transform.localPosition, Quaternion.identity) as GameObject;
 			Spark.GetComponent<ParticleSystem> ().Play ();
