@@ -1257,12 +1257,12 @@ public class GamePlayStatus : MonoBehaviour
 	{
 		if (GameManager.Manager.PlayerbalsaActive)
 		{
-			_manager.Playertemp = Instantiate(_manager.PlayerInstanceBalsa) as GameObject;
+			_manager.Playertemp = Instantiate(_manager.PlayerInstanceBalsa);
 			if (_manager.Playertemp != null)
 			{
 				_manager.Playertemp.transform.position = new Vector3(0f, 0.2f, 0f);
 				_manager.Playertemp.transform.localScale = new Vector3(0.4f, 0.4f, 0.4f);
-				_manager.Balltemp = Instantiate(_manager.Ballinstance) as GameObject;
+				_manager.Balltemp = Instantiate(_manager.Ballinstance);
 				_manager.Balltemp.transform.position = new Vector3(_manager.Playertemp.transform.position.x, 0.7f, -10f);
 				if (GameManager.Manager.BalsaActiveSpeed == 1)
 				{
@@ -1399,12 +1399,12 @@ public class GamePlayStatus : MonoBehaviour
 		}
 		else if (GameManager.Manager.PlayerballenaActive)
 		{
-			_manager.Playertemp = Instantiate(_manager.PlayerInstanceBallena) as GameObject;
+			_manager.Playertemp = Instantiate(_manager.PlayerInstanceBallena);
 			if (_manager.Playertemp != null)
 			{
 				_manager.Playertemp.transform.position = new Vector3(0f, -0.05f, 0f);
 				_manager.Playertemp.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
-				_manager.Balltemp = Instantiate(_manager.Ballinstance) as GameObject;
+				_manager.Balltemp = Instantiate(_manager.Ballinstance);
 				_manager.Balltemp.transform.position = new Vector3(_manager.Playertemp.transform.position.x, 1f, -10f);
 				if (GameManager.Manager.WhaleActiveSpeed == 1)
 				{
@@ -1541,12 +1541,12 @@ public class GamePlayStatus : MonoBehaviour
 		}
 		else if (GameManager.Manager.PlayerboteActive)
 		{
-			_manager.Playertemp = Instantiate(_manager.PlayerInstanceBarca) as GameObject;
+			_manager.Playertemp = Instantiate(_manager.PlayerInstanceBarca);
 			if (_manager.Playertemp != null)
 			{
 				_manager.Playertemp.transform.position = new Vector3(0f, 0.18f, 0f);
 				_manager.Playertemp.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
-				_manager.Balltemp = Instantiate(_manager.Ballinstance) as GameObject;
+				_manager.Balltemp = Instantiate(_manager.Ballinstance);
 				_manager.Balltemp.transform.position = new Vector3(_manager.Playertemp.transform.position.x, 0.8f, -10f);
 				if (GameManager.Manager.BoatActiveSpeed == 1)
 				{
@@ -1683,12 +1683,12 @@ public class GamePlayStatus : MonoBehaviour
 		}
 		else if (GameManager.Manager.PlayerbarcopirateActive)
 		{
-			_manager.Playertemp = Instantiate(_manager.PlayerInstanceGaleonPirata) as GameObject;
+			_manager.Playertemp = Instantiate(_manager.PlayerInstanceGaleonPirata);
 			if (_manager.Playertemp != null)
 			{
 				_manager.Playertemp.transform.position = new Vector3(0f, 0.3f, 0f);
 				_manager.Playertemp.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
-				_manager.Balltemp = Instantiate(_manager.Ballinstance) as GameObject;
+				_manager.Balltemp = Instantiate(_manager.Ballinstance);
 				_manager.Balltemp.transform.position = new Vector3(_manager.Playertemp.transform.position.x, 1.5f, -10f);
 				if (GameManager.Manager.PirateActiveSpeed == 1)
 				{
@@ -1829,7 +1829,7 @@ public class GamePlayStatus : MonoBehaviour
 	{
 		if ((GameObject.FindGameObjectsWithTag("Ball")).Length <= 1)
 		{
-			_manager.Balltemp = Instantiate(_manager.Ballinstance) as GameObject;
+			_manager.Balltemp = Instantiate(_manager.Ballinstance);
 			_manager.Balltemp.transform.position = new Vector3(_manager.Playertemp.transform.position.x, 6f, -10f);
 			_manager.Isplaying = true;
 			Ball.Manager.ballIsActive = false;
@@ -1838,7 +1838,7 @@ public class GamePlayStatus : MonoBehaviour
 
 	public static void SpawnBallMulti()
 	{
-		_manager.Balltemp = Instantiate(_manager.Ballinstance) as GameObject;
+		_manager.Balltemp = Instantiate(_manager.Ballinstance);
 		_manager.Balltemp.transform.position = new Vector3(_manager.Playertemp.transform.position.x, 0.55f, -10f);
 		_manager.Isplaying = true;
 		Ball.Manager.ballIsActive = true;
