@@ -1911,8 +1911,8 @@ public class GamePlayStatus : MonoBehaviour
 
 	public void Optionsactive()
 	{
-		GameObject _canvasgif = GameObject.Find("OptionsPanel");
-		_canvasgif.GetComponent<Animator>().Play("options");
+		GameObject _optionsPanel = GameObject.Find("OptionsPanel");
+		_optionsPanel.GetComponent<Animator>().Play("options");
 	}
 
 	public void Storeactive()
