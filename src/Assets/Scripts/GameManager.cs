@@ -320,8 +320,7 @@ public class GameManager : MonoBehaviour
 
     void Start()
     {
-        string eventName = "LEVELNUM";
-        Analytics.CustomEvent(eventName, new Dictionary<string, object>
+        Analytics.CustomEvent("LEVELNUM", new Dictionary<string, object>
         {
             { "Level1", _manager.TotalStarsLevel[1] },
             { "Level2", _manager.TotalStarsLevel[2] },
@@ -374,8 +373,7 @@ public class GameManager : MonoBehaviour
             { "Level49", _manager.TotalStarsLevel[49] },
             { "Level50", _manager.TotalStarsLevel[50] },
     });
-        string eventName2 = "Stats";
-        Analytics.CustomEvent(eventName2, new Dictionary<string, object>
+        Analytics.CustomEvent("Stats", new Dictionary<string, object>
         {
     { "Totalstars", _manager.TotalStarsWorld },
     { "Totalcoins", _manager.Totalcoins },
