@@ -405,10 +405,9 @@ public class PowerUpManager : MonoBehaviour
                 yield return new WaitForSeconds(time);
 
                 Ball.Manager.FireballDress.SetActive(false);
-                _manager.Fireball = false;
             }
-            else
-                _manager.Fireball = false;
+
+            _manager.Fireball = false;
         }
     }
 
