@@ -20,8 +20,8 @@ namespace UnityEngine
 
 	public sealed class AudioSource : Behaviour
 	{
-		float sourceVolume = 1f, startedAt;
-		bool playing;
+		float sourceVolume = 1f, startedAt, pausedAt;
+		bool playing, paused;
 
 		public AudioClip clip;
 		public bool loop, playOnAwake = true, ignoreListenerVolume;
@@ -43,6 +43,7 @@ namespace UnityEngine
 		{
 			if (clip == null) return;
 			playing = true;
+			paused = false;
 			startedAt = Time.realtimeSinceStartup;
 			Engine.Report((loop ? "music " : "sound ") + clip.name + " (volume " + Number(volume) + ", pitch " + Number(pitch) + ")");
 		}
@@ -54,8 +55,23 @@ namespace UnityEngine
 
 		public void Pause()
 		{
-			if (isPlaying) Engine.Report("music " + clip.name + " paused");
+			if (isPlaying)
+			{
+				Engine.Report("music " + clip.name + " paused");
+				paused = true;
+				pausedAt = Time.realtimeSinceStartup;
+			}
 			playing = false;
+		}
+
+		// goes on from where Pause stopped it; a source not paused is left as it is
+		public void UnPause()
+		{
+			if (!paused) return;
+			paused = false;
+			playing = true;
+			startedAt += Time.realtimeSinceStartup - pausedAt;
+			Engine.Report("music " + clip.name + " resumed");
 		}
 
 		internal static string Number(float value) { return value.ToString("0.##", CultureInfo.InvariantCulture); }

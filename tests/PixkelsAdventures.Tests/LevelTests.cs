@@ -87,6 +87,18 @@ namespace PixkelsAdventures.Tests
 			Assert.Equal(3f, velocity.magnitude, 3);
 		}
 
+		[Fact]
+		public void WithTheSuperPixkelPowerOnATouchLaunchesNoBall()
+		{
+			Start();
+			LoadLevel(2);
+			Play();
+			Level.superpixkelpower = true;
+			Run("touch", "wait 0.5");
+			Assert.True(Level.Isplaying);
+			Assert.Equal(new Vector2(0f, 0f), Level.Balltemp.GetComponent<Rigidbody2D>().velocity);
+		}
+
 		[Theory]
 		[InlineData("Wall")]
 		[InlineData("DeadOutsideScreen")]
@@ -245,6 +257,18 @@ namespace PixkelsAdventures.Tests
 		}
 
 		[Fact]
+		public void TheBigAndSmallBallPowerUpsWithNoBallTweenAreStillUsedUp()
+		{
+			StartSaved(game => { game.PlayerItemBigBall = true; game.PlayerItemSmallBall = true; });
+			LoadLevel(2);
+			Play();
+			Ball.Manager.balltween = null;
+			Run("click GamePlayStatus.ActivateBigBallPowerUpButton", "click GamePlayStatus.ActivateSmallBallPowerUpButton", "wait 1.3");
+			Assert.False(GameManager.Manager.PlayerItemBigBall || GameManager.Manager.PlayerItemSmallBall);
+			Assert.False(PowerUpManager.Manager.Bigball || PowerUpManager.Manager.Smallball);
+		}
+
+		[Fact]
 		public void APowerUpNotOwnedDoesNothing()
 		{
 			Launched(2);
@@ -258,7 +282,7 @@ namespace PixkelsAdventures.Tests
 			Launched(2);
 			Assert.Equal(new[] { "animation PauseMenuPanel: pausemenuIN", "music Level2Music paused", "sound paused" }, Run("click GamePlayStatus.PauseGame"));
 			Assert.Equal(0f, Time.timeScale);
-			Assert.Equal(new[] { "animation PauseMenuPanel: pausemenuOUT", "music Level2Music (volume 1, pitch 1)", "sound resumed" }, Run("click GamePlayStatus.UnpauseGame"));
+			Assert.Equal(new[] { "animation PauseMenuPanel: pausemenuOUT", "music Level2Music resumed", "sound resumed" }, Run("click GamePlayStatus.UnpauseGame"));
 			Assert.Equal(1f, Time.timeScale);
 		}
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using UnityEngine;
 using Xunit;
@@ -24,14 +23,14 @@ namespace PixkelsAdventures.Tests
 		}
 
 		[Fact]
-		public void ASaveFileHoldingAnotherTypeIsRefused()
+		public void ASaveFileHoldingAnotherTypeIsRefusedClosedAndTheGameStartsOnItsDefaults()
 		{
 			Directory.CreateDirectory(DataPath);
 			using (FileStream file = File.Create(SaveFile)) new BinaryFormatter().Serialize(file, new List<string> { "coins" });
 			Start();
-			Assert.IsType<SerializationException>(Engine.Errors.Single());
-			Engine.Errors.Clear();
 			Assert.Equal(0, GameManager.Manager.Totalcoins);
+			using (File.Open(SaveFile, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+			Assert.Contains("hidden CompanyLogo", Run("wait 3.5"));
 		}
 
 		[Fact]
@@ -110,6 +109,10 @@ namespace PixkelsAdventures.Tests
 			Assert.False(Named("LevelUnlock[2]").activeSelf);
 			Assert.False(Named("Leveltreasurelose[1]").activeSelf);
 			Assert.Equal(Named("LevelUnlocked[2]").transform.position, Named("MapMarker").transform.position);
+			Named("StarsManager").transform.position = new Vector3(0f, 5f, 0f);
+			StarsManager.Manager.unlockparticles.transform.position = new Vector3(9f, 9f, 0f);
+			Assert.Contains("particles unlockparticles", Run("click StarsManager.TotalStarsLevelCount"));
+			Assert.Equal(Named("LevelUnlocked[0]").transform.position, StarsManager.Manager.unlockparticles.transform.position);
 			Assert.False(Named("Leveltreestarlevelpanel[0]").activeSelf);
 			Run("click StarsManager.Totalstarstlevelpanel");
 			Assert.True(Named("Leveltreestarlevelpanel[0]").activeSelf);

@@ -658,8 +658,20 @@ public class GameManager : MonoBehaviour
             bf.Binder = new PlayerDataBinder();
             FileStream file = File.Open(Application.persistentDataPath
                                       + "/PlayerInfoPiskelAdventures.dat", FileMode.Open);
-            PlayerData data = (PlayerData)bf.Deserialize(file);
-            file.Close();
+            PlayerData data;
+            try
+            {
+                data = (PlayerData)bf.Deserialize(file);
+            }
+            catch (SerializationException)
+            {
+                // a corrupt save, or one of another build: the game starts on its defaults
+                return;
+            }
+            finally
+            {
+                file.Close();
+            }
             AdsPackOneCounter = data.AdsPackOneCounter;
             AdsPackTwoCounter = data.AdsPackTwoCounter;
             AdsPackTreeCounter = data.AdsPackTreeCounter;

@@ -212,7 +212,7 @@ public class SoundManager : MonoBehaviour
             {
                 _manager.Audiosourcemusic.clip = audioclipmusic;
             }
-            _manager.Audiosourcemusic.Play();
+            _manager.Audiosourcemusic.UnPause();
         }
 
     }

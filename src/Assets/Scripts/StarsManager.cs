@@ -208,10 +208,10 @@ public class StarsManager : MonoBehaviour
                     LevelUnlocked[i - 1].SetActive(true);
                     LevelUnlock[i - 1].SetActive(false);
 
-                    if (unlockparticles.transform.position != LevelUnlocked[i - 1].transform.localPosition)
+                    if (unlockparticles.transform.position != LevelUnlocked[i - 1].transform.position)
                     {
 
-                        unlockparticles.transform.position = Vector3.Lerp(MapCurrentPosition.transform.localPosition, LevelUnlocked[i - 1].transform.localPosition, 1f);
+                        unlockparticles.transform.position = Vector3.Lerp(MapCurrentPosition.transform.position, LevelUnlocked[i - 1].transform.position, 1f);
                         unlockparticles.Play();
                     }
 

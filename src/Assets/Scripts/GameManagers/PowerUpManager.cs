@@ -449,7 +449,7 @@ public class PowerUpManager : MonoBehaviour
 
     public IEnumerator BigBall(Vector3 bigsize, Vector3 normalSize, float time)
     {
-        var ballsizecache = Ball.Manager.balltween.transform.localScale;
+        var ballsizecache = Ball.Manager.balltween != null ? Ball.Manager.balltween.transform.localScale : normalSize;
         while (_manager.Bigball)
         {
             if (GameManager.Manager.PlayerItemBigBall)
@@ -555,7 +555,7 @@ public class PowerUpManager : MonoBehaviour
 
     public IEnumerator SmallBall(Vector3 smallsize, Vector3 normalSize, float time)
     {
-        var ballsizecache = Ball.Manager.balltween.transform.localScale;
+        var ballsizecache = Ball.Manager.balltween != null ? Ball.Manager.balltween.transform.localScale : normalSize;
         while (_manager.Smallball)
         {
             if (GameManager.Manager.PlayerItemSmallBall)

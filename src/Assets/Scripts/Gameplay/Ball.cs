@@ -118,7 +118,7 @@ public class Ball : MonoBehaviour
 		if (shoot)
 		{
 			shoot = false;
-			if (!_Manager.ballIsActive && GamePlayStatus.Manager.Isplaying) {	
+			if (!_Manager.ballIsActive && GamePlayStatus.Manager.Isplaying && !GamePlayStatus.Manager.superpixkelpower) {	
 				rigidbody2D.isKinematic = false;
 
 				rigidbody2D.velocity = up * _Manager.ballInitialForce;
