@@ -554,7 +554,9 @@ public class GuiManager : MonoBehaviour {
             
             
             } else if (GameManager.Manager.PlayerCurrentLives == GameManager.Manager.PlayerMaxCurrentLives) {
-                  _manager.WorldMapScreenLifeRefillText.text = "Life Full";
+                if (_manager.WorldMapScreenLifeRefillText.text!=null){
+                    _manager.WorldMapScreenLifeRefillText.text = LanguageManager.GetText("WorldMapScreenLifeFullText");
+                }
             }
             //World Map screen Time left to refill life
 
@@ -1700,6 +1702,10 @@ public class GuiManager : MonoBehaviour {
 
             if (_manager.StoreBuyItemPanelBuyCoinFactoryPanelPriceLabelText.text!=null){
                 _manager.StoreBuyItemPanelBuyCoinFactoryPanelPriceLabelText.text= LanguageManager.GetText("StoreBuyItemPanelBuyCoinFactoryPanelPriceLabelText") + GameManager.Manager.PlayerItemCoinFactoryPrice;
+            }
+
+            if (_manager.StoreBuyItemPanelBuyMAXLIVESPanelBackgroundLabelText.text!=null){
+                _manager.StoreBuyItemPanelBuyMAXLIVESPanelBackgroundLabelText.text= LanguageManager.GetText("StoreBuyItemPanelBuyMAXLIVESPanelBackgroundLabelText");
             }
 
             if (_manager.StoreBuyItemPanelBuyMAXLIVESPanelInfoLabelText.text!=null){

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -6,14 +7,17 @@ namespace PixkelsAdventures.Tests
 	public class LanguageTests : GameTest
 	{
 		[Theory]
-		[InlineData(SystemLanguage.Spanish, "Cargando...", "¡Encuentra la salida!")]
-		[InlineData(SystemLanguage.Italian, "Caricamento...", "Trova l'uscita!")]
-		[InlineData(SystemLanguage.English, "Loading...", "Find the exit!")]
-		[InlineData(SystemLanguage.French, "Loading...", "Find the exit!")]
-		public void TheMapAndLevelTextsAreInTheSystemLanguageOrElseInEnglish(SystemLanguage language, string loading, string findExit)
+		[InlineData(SystemLanguage.Spanish, "Cargando...", "¡Vidas completas!", "Vidas máximas", "¡Encuentra la salida!")]
+		[InlineData(SystemLanguage.Italian, "Caricamento...", "Vite al completo!", "Vite massime", "Trova l'uscita!")]
+		[InlineData(SystemLanguage.English, "Loading...", "Life Full", "Max Lives", "Find the exit!")]
+		[InlineData(SystemLanguage.French, "Loading...", "Life Full", "Max Lives", "Find the exit!")]
+		public void TheMapAndLevelTextsAreInTheSystemLanguageOrElseInEnglish(SystemLanguage language, string loading, string livesFull, string maxLives, string findExit)
 		{
 			Start(language);
-			Assert.Contains("text Loading: " + loading, Run("wait 6.1"));
+			List<string> map = Run("wait 6.1");
+			Assert.Contains("text Loading: " + loading, map);
+			Assert.Contains("text WorldMapScreenLifeRefillText: " + livesFull, map);
+			Assert.Contains("text StoreBuyItemPanelBuyMAXLIVESPanelBackgroundLabelText: " + maxLives, map);
 			LoadLevel(2);
 			Assert.Contains("text IngameObjetiveFindExit: " + findExit, Output);
 		}
