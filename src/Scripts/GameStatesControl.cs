@@ -440,8 +440,8 @@ public class GameStatesControl : MonoBehaviour {
     {
         while (true)
         {
-            float pauseEndTime = Time.deltaTime + time;
-            while (Time.deltaTime < pauseEndTime)
+            float pauseEndTime = Time.time + time;
+            while (Time.time < pauseEndTime)
             {
                 yield return null;
             }
